@@ -1,0 +1,11 @@
+using MedicalManage.Interface.Query.Base;
+
+namespace MedicalManage.Interface.Query.Terminal.Backend
+{
+    /// <summary>
+    /// Carries only the result fields inherited from ResultBase.
+    /// </summary>
+    public class UploadInspectionRecordOut : ResultBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace MedicalManage.Interface.Query.Terminal.Base
+{
+    /// <summary>
+    /// 序列化类
+    /// </summary>
+    public class Serialize
+    {
+
+    }
+}

@@ -1,0 +1,24 @@
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using System.Runtime.Serialization;
+
+using MedicalManage.Interface.Query.Terminal.Base;
+using MedicalManage.Interface.Query.Extensions.XML;
+using MedicalManage.Interface.Query.Extensions.JSON;
+using MedicalManage.Interface.Query.Entities;
+
+namespace MedicalManage.Interface.Query.Terminal.Common
+{
+    /// <summary>
+    /// 扫码支付退款接口出参
+    /// </summary>
+    public class QRPayCancelOutput : ResultBase
+    {
+        /// <summary>
+        /// 商户订单号
+        /// </summary>
+        [DataMember]
+        public string OutTradeNo { get; set; }
+    }
+}
