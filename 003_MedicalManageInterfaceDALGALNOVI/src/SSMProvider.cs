@@ -10,8 +10,6 @@ namespace MedicalManage.Interface.DAL.GALNOVIK
     using MedicalManage.Interface.Query.Terminal.Base;
     using MedicalManage.Interface.Query.Terminal.Common;
     using MedicalManage.Interface.Query.Terminal.System;
-    using MedicalManage.Interface.Result;
-    using MedicalManage.Interface.Result.System;
     using System.Data;
     using System.Collections;
     using System.Linq;

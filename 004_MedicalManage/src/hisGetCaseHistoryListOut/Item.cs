@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using MedicalManage.Common;
-using hisGetCaseHistoryListIn;
 
 namespace hisGetCaseHistoryListOut
 {

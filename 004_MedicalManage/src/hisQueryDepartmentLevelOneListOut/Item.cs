@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using MedicalManage.Common;
-using hisQueryDepartmentLevelOneListIn;
 
 namespace hisQueryDepartmentLevelOneListOut
 {

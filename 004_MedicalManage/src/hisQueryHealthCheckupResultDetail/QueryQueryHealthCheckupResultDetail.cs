@@ -4,7 +4,6 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using MedicalManage.Common;
-using hisQueryHealthCheckupResultDetailIn;
 
 namespace hisQueryHealthCheckupResultDetail
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text;
-using hisQueryLeaveHospitalPayRecordDetailIn;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;

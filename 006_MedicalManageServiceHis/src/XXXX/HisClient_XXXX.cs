@@ -49,11 +49,12 @@ namespace MedicalManage.Service.His.XXXX
         private readonly string resultstring0 = "0";
 
         /// <summary>
-        /// Only the two SOAP clients are created here, each with its default endpoint
+        /// The three SOAP clients are created here, each with its default endpoint
         /// configuration.
         /// </summary>
         public HisClient_XXXX()
         {
+            _hisServiceFake = new HIS_XXXXSoapClient();
             _hisService = new ssxhwebserviceSoapClient();
             mobileYBService = new CityCareWebServiceSoapClient();
         }

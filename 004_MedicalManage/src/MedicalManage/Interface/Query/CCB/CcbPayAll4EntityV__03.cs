@@ -1,4 +1,3 @@
-using MedicalManage.Interface.Query.CCB.Base;
 
 namespace MedicalManage.Interface.Query.CCB
 {

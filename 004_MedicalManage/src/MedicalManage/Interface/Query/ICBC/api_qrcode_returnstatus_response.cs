@@ -1,4 +1,3 @@
-using MedicalManage.Interface.Query.ICBC.Model;
                     using System;
 
 namespace MedicalManage.Interface.Query.ICBC

@@ -1,4 +1,3 @@
-using MedicalManage.Interface.Query.Extensions;
 
 namespace MedicalManage.Interface.Query.Terminal
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MedicalManage.Interface.Query.Base;
 
 namespace MedicalManage.Interface.Query.Terminal
 {

@@ -1,4 +1,3 @@
-using MedicalManage.Interface.Query.Base;
 using MedicalManage.Common;
 
 

@@ -1,11 +1,10 @@
-using System.ComponentModel.DataAnnotations;
 
 namespace MedicalManage.Interface.Query.Terminal.Base
 {
     /// <summary>
     /// 序列化类
     /// </summary>
-    public class Serialize
+    public partial class Serialize
     {
 
     }

@@ -11,7 +11,7 @@ namespace MedicalManage.Interface.Query.Terminal.Common
         /// XmlElement names apply only to XmlSerializer. Newtonsoft.Json ignores them and uses the
         /// property names, which are the same snake_case, so both produce identical field names.
         /// </summary>
-        [System.Xml.Serialization.XmlElement("total_amount")]
+        [global::System.Xml.Serialization.XmlElement("total_amount")]
         public string total_amount
         {
             get { return _totalAmount; }
@@ -20,7 +20,7 @@ namespace MedicalManage.Interface.Query.Terminal.Common
 
         private string _tradeNo;
 
-        [System.Xml.Serialization.XmlElement("trade_no")]
+        [global::System.Xml.Serialization.XmlElement("trade_no")]
         public string trade_no
         {
             get { return _tradeNo; }
@@ -32,7 +32,7 @@ namespace MedicalManage.Interface.Query.Terminal.Common
         /// </summary>
         private string _refundAmount;
 
-        [System.Xml.Serialization.XmlElement("refund_amount")]
+        [global::System.Xml.Serialization.XmlElement("refund_amount")]
         public string refund_amount
         {
             get { return _refundAmount; }
@@ -41,7 +41,7 @@ namespace MedicalManage.Interface.Query.Terminal.Common
 
         private string _buyerPayAmount;
 
-        [System.Xml.Serialization.XmlElement("buyer_pay_amount")]
+        [global::System.Xml.Serialization.XmlElement("buyer_pay_amount")]
         public string buyer_pay_amount
         {
             get { return _buyerPayAmount; }

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 
 using MedicalManage.Interface.Query.Terminal.Base;
-using MedicalManage.Interface.Query.Extensions.XML;
-using MedicalManage.Interface.Query.Extensions.JSON;
-using MedicalManage.Interface.Query.Entities;
 
 namespace MedicalManage.Interface.Query.Terminal.Common
 {

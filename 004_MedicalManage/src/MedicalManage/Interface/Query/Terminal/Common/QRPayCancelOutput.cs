@@ -4,9 +4,6 @@ using Newtonsoft.Json;
 using System.Runtime.Serialization;
 
 using MedicalManage.Interface.Query.Terminal.Base;
-using MedicalManage.Interface.Query.Extensions.XML;
-using MedicalManage.Interface.Query.Extensions.JSON;
-using MedicalManage.Interface.Query.Entities;
 
 namespace MedicalManage.Interface.Query.Terminal.Common
 {

@@ -3,8 +3,8 @@ namespace MedicalManage.Interface.Query.Terminal.Common
     /// <summary>
     ///下载对账单XML文件实体
     /// </summary>
-    [System.Xml.Serialization.XmlRoot(ElementName = "BillItem")]
-    [System.Xml.Serialization.XmlType("BillItem")]
+    [global::System.Xml.Serialization.XmlRoot(ElementName = "BillItem")]
+    [global::System.Xml.Serialization.XmlType("BillItem")]
     public class QRPayDownloadBillItem
     {
         /// <summary>

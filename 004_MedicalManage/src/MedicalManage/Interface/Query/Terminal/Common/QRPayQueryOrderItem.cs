@@ -1,5 +1,4 @@
 using MedicalManage.Common;
-using MedicalManage.Common.Extention;
 using MedicalManage.Interface.Query.Terminal.Base;
 namespace MedicalManage.Interface.Query.Terminal.Common
 {

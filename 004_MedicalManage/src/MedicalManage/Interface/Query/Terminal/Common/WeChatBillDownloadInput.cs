@@ -1,8 +1,4 @@
-using MedicalManage.Interface.Query.WeChatPayInterface;
 using MedicalManage.Common;
-using MedicalManage.Common.CustomAttribute;
-using MedicalManage.Common.Extention;
-using MedicalManage.Interface.Query.Factory;
 namespace MedicalManage.Interface.Query.Terminal.Common
 {
     /// <summary>

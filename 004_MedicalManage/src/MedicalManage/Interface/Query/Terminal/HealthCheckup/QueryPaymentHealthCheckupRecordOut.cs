@@ -3,7 +3,6 @@ using MedicalManage.Common;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using MedicalManage.Interface.Query.Terminal.Base;
-using MedicalManage.Interface.Query.Entities;
 
 namespace MedicalManage.Interface.Query.Terminal.HealthCheckup
 {

@@ -1,5 +1,4 @@
 using MedicalManage.Common;
-using MedicalManage.Interface.Query.Extensions;
 using System.ComponentModel.DataAnnotations;
 
 namespace MedicalManage.Interface.Query.Terminal.Reg

@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+namespace MedicalManage.Service.His.HisServiceFake_XXXX
+{
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped = false)]
+    public partial class QueryDrugListRequest
+    {
+        
+        [MessageBodyMemberAttribute(Name="QueryDrugList", Namespace="http://tempuri.org/", Order=0)]
+        public QueryDrugListRequestBody Body;
+
+        public QueryDrugListRequest() { }
+
+        public QueryDrugListRequest(QueryDrugListRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class QueryDrugListRequestBody
+    {
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string xml;
+
+        public QueryDrugListRequestBody() { }
+
+        public QueryDrugListRequestBody(string xml) {
+            this.xml = xml;
+        }
+    }
+}
