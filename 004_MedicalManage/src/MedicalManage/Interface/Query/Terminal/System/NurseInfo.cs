@@ -16,16 +16,6 @@ namespace MedicalManage.Interface.Query.Terminal.System
         }
 
         /// <summary>
-        /// 护士姓名
-        /// </summary>
-        private string _nurseName;
-        public string NurseName
-        {
-            get { return _nurseName; }
-            set { _nurseName = value; }
-        }
-
-        /// <summary>
         /// 所在科室代码（按床位查询住院患者时使用）
         /// </summary>
         private string _deptCode;

@@ -1,16 +1,19 @@
-// Stand-in for the hospital information system (HIS), which cannot be had here: contract HISSoap (HisServiceFake).
+// Stand-in for the hospital information system (HIS), which cannot be had here: the two contracts named HISSoap
+// (HisServiceFake and ServiceReference_DRASANIA), which the client's Web.config sends to the same address.
 using System.Web.Services;
 
 namespace HisStandIn
 {
     /// <summary>
-    /// Stand-in for the HIS SOAP contract HISSoap (HisServiceFake) (document/literal, namespace http://tempuri.org/):
-    /// each operation takes the request XML in <c>xml</c> and answers the reply XML in
-    /// <c>&lt;operation&gt;Result</c>, computed by <see cref="HisOperations"/>.
+    /// Stand-in for the HIS SOAP contracts HISSoap of HisServiceFake and of ServiceReference_DRASANIA
+    /// (document/literal, namespace http://tempuri.org/). Each named operation takes the request
+    /// XML in <c>xml</c> and answers the reply XML in <c>&lt;operation&gt;Result</c>; RunFun takes
+    /// it in <c>xmlpara</c> and picks the transaction by the request's TransCode. Answers are
+    /// computed by <see cref="HisOperations"/>.
     /// </summary>
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    public class HIS : WebService
+    public class HISSoap : WebService
     {
         /// <summary>
         /// 住院患者信息查询 (5001)
@@ -154,6 +157,19 @@ namespace HisStandIn
         public string UpdateExaminationPrintStatus(string xml)
         {
             return HisOperations.Call("UpdateExaminationPrintStatus", xml);
+        }
+
+        /// <summary>
+        /// Entry point of ServiceReference_DRASANIA.HISSoap: runs the transaction of the request
+        /// XML and gives the reply XML.
+        /// </summary>
+        /// <param name="xmlpara">request XML with its TransCode</param>
+        /// <returns>reply XML</returns>
+        [WebMethod]
+        public string RunFun(string xmlpara)
+        {
+            bool handled;
+            return HisOperations.CallByCode(xmlpara, out handled);
         }
     }
 }

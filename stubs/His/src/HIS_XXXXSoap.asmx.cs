@@ -10,7 +10,7 @@ namespace HisStandIn
     /// </summary>
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    public class HIS_XXXX : WebService
+    public class HIS_XXXXSoap : WebService
     {
         /// <summary>
         /// 住院患者信息查询 (5001)

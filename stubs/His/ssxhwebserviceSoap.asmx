@@ -1,2 +1,2 @@
 <%-- Stand-in for the hospital information system (HIS), which cannot be had here. --%>
-<%@ WebService Language="C#" Class="HisStandIn.ssxhwebservice" %>
+<%@ WebService Language="C#" Class="HisStandIn.ssxhwebserviceSoap" %>

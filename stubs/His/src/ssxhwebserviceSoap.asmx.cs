@@ -10,7 +10,7 @@ namespace HisStandIn
     /// </summary>
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    public class ssxhwebservice : WebService
+    public class ssxhwebserviceSoap : WebService
     {
         /// <summary>
         /// Runs the transaction of the request XML.

@@ -1,2 +1,2 @@
 <%-- Stand-in for the hospital information system (HIS), which cannot be had here. --%>
-<%@ WebService Language="C#" Class="HisStandIn.HIS_XXXX" %>
+<%@ WebService Language="C#" Class="HisStandIn.HIS_XXXXSoap" %>

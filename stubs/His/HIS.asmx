@@ -1,2 +1,0 @@
-<%-- Stand-in for the hospital information system (HIS), which cannot be had here. --%>
-<%@ WebService Language="C#" Class="HisStandIn.HIS" %>
