@@ -48,7 +48,7 @@ SQL
   touch $DB/data/schema.loaded
 fi
 echo "MariaDB: 127.0.0.1:$DB_PORT database medicalmanage"
-[ -f 005_MedicalManageInterfaceService/bin/MedicalManage.Interface.Service.dll ] || dotnet build MedicalManage.sln -v q
+[ -f 005_MedicalManageInterfaceService/bin/MedicalManage.Interface.Service.dll ] && [ -f stubs/His/bin/HisStandIn.dll ] || dotnet build MedicalManage.sln -v q
 export MONO_IOMAP=all
 if [ ! -f $RUN/fastcgi.pid ] || ! kill -0 $(cat $RUN/fastcgi.pid) 2>/dev/null; then
   nohup fastcgi-mono-server4 --applications=/:$ROOT/005_MedicalManageInterfaceService,/his:$ROOT/stubs/His \
