@@ -4,7 +4,6 @@ using System.ServiceModel;
 using MedicalManage.Common;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
-using MedicalManage.Interface.Query.SelfService;
 using MedicalManage.Interface.Query.Terminal;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Common;

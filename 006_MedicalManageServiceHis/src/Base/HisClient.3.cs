@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MedicalManage.Common.Helper;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Reg;

@@ -3,15 +3,10 @@ using System.ServiceModel;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Terminal.InHospital;
 using MedicalManage.Interface.Query.Terminal.Base;
-using MedicalManage.Service.His.Mapping.Payment;
-using MedicalManage.Service.His.Mapping.Recharge;
-using MedicalManage.Service.His.Mapping.Registration;
-using MedicalManage.Service.His.Mapping.InHospital;
 using MedicalManage.Service.His.HisServiceFake;
 using System.Collections.Generic;
 using MedicalManage.Common.Log4Net;
 using System.Configuration;
-using MedicalManage.Service.His.Mapping.Public;
 
 namespace MedicalManage.Service.His.Base
 {

@@ -6,10 +6,6 @@ using MedicalManage.Constant;
 using MedicalManage.Common.Log4Net;
 using System.Configuration;
 using MedicalManage.Interface.Query.Terminal.Laboratory;
-using MedicalManage.Interface.Query.Terminal.Inspect;
-using MedicalManage.Interface.Query.Terminal.StayHospital;
-using MedicalManage.Interface.Query.Terminal.Department;
-using MedicalManage.Interface.Query.Terminal.Expense;
 using MedicalManage.Interface.Query.Terminal.LeaveHospital;
 namespace MedicalManage.Service.His.Base
 {

@@ -7,7 +7,6 @@ using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.InHospital;
 using MedicalManage.Service.His.Base;
 using System.Collections.Generic;
-using hisOutInterface;
 
 namespace MedicalManage.Service.His.XXXX
 {

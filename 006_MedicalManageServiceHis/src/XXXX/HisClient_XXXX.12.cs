@@ -6,12 +6,8 @@ using MedicalManage.Common;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Terminal.Base;
-using MedicalManage.Interface.Query.Terminal.Payment;
-using MedicalManage.Interface.Query.Terminal.Query;
 using MedicalManage.Interface.Query.Terminal.LeaveHospital;
 using MedicalManage.Interface.Query.Terminal.Laboratory;
-using MedicalManage.Interface.Query.Terminal.PatientInfo;
-using MedicalManage.Interface.Query.Terminal.Register;
 using MedicalManage.Service.His.Base;
 
 namespace MedicalManage.Service.His.XXXX

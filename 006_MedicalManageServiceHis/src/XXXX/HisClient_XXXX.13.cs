@@ -2,7 +2,6 @@ using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Laboratory;
-using MedicalManage.Interface.Query.Terminal.Process;
 using MedicalManage.Service.His.Base;
 using MedicalManage.Service.His.HisServiceFake_XXXX;
 using System;

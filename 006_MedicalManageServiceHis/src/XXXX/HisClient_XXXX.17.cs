@@ -4,7 +4,6 @@ using System.Data;
 using System.ServiceModel;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
-using MedicalManage.Interface.Query.Manager.Account;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Bill;
 using MedicalManage.Interface.Query.Terminal.Bills;

@@ -4,24 +4,13 @@ using System.Configuration;
 using System.ServiceModel;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
-using MedicalManage.Interface.Action;
-using MedicalManage.Interface.Action.Base;
-using MedicalManage.Interface.Action.VisitCard;
 using MedicalManage.Interface.Query;
 using MedicalManage.Interface.Query.Terminal;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.HealthCheckup;
-using MedicalManage.Interface.Query.Terminal.MedicalTest;
-using MedicalManage.Interface.Query.Terminal.MedicalTest.Base;
-using MedicalManage.Interface.Query.Terminal.MedicalTest.QueryReportItemList;
-using MedicalManage.Interface.Query.Terminal.MedicalTest.QueryReportList;
 using MedicalManage.Interface.Query.Terminal.Other;
-using MedicalManage.Interface.Query.Terminal.Personal;
 using MedicalManage.Interface.Query.Terminal.System;
-using MedicalManage.Interface.Query.Terminal.WaitList;
-using MedicalManage.Interface.Query.VisitCard;
 using MedicalManage.Service.His.Base;
-using MedicalManage.Service.His.ExceptionHandle;
 using MedicalManage.Service.His.HisServiceFake_XXXX;
 
 namespace MedicalManage.Service.His.XXXX

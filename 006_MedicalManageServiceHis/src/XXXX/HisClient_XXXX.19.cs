@@ -1,14 +1,9 @@
-using MedicalManage.Business;
 using MedicalManage.Common;
-using MedicalManage.Common.EncryptHelper;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
-using MedicalManage.Entities;
-using MedicalManage.Interface.Push.BtwPay;
 using MedicalManage.Interface.Query.Terminal;
 using MedicalManage.Interface.Query.Terminal.Clinic;
 using HealthCheckup = MedicalManage.Interface.Query.Terminal.HealthCheckup;
-using MedicalManage.Itf.Terminal.Clinic;
 using MedicalManage.Service.His.Base;
 using MedicalManage.Service.His.ServiceReference_OnlineYB;
 using System;

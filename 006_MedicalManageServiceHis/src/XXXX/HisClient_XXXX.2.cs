@@ -9,7 +9,6 @@ using MedicalManage.Service.His.Base;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Card;
 using MedicalManage.Service.His.HisServiceFake_XXXX;
-using ServiceProxy;
 using MedicalManage.Interface.Query.Terminal;
 
 namespace MedicalManage.Service.His.XXXX

@@ -1,32 +1,21 @@
 using System;
 using System.Collections.Generic;
 using MedicalManage.Interface.Query.Terminal.Base;
-using MedicalManage.Interface.Authorize.Visit;
-using MedicalManage.Interface.Authorize.Visit.Pay;
-using MedicalManage.Interface.Authorize.Visit.Reg;
-using MedicalManage.Interface.Authorize.Visit.WaitNums;
-using System.Transactions;
 using System.ServiceModel;
 using MedicalManage.Service.His.Base;
 using MedicalManage;
 using MedicalManage.Common.Log4Net;
 using log4net;
-using MedicalManage.Common.Xml;
 using MedicalManage.Service.His.XXXX;
 using MedicalManage.Service.His.HisService;
 using MedicalManage.Interface.Query.Terminal;
-using System.Messaging;
-using MedicalManage.Dao.Authorize.Visit.Queue;
-using MedicalManage.Common.Attribute;
 using System.Configuration;
 using MedicalManage.Service.His.HisServiceFake_XXXX;
-using MedicalManage.Service.His.HisServiceFake_XXXX.Reg;
 using MedicalManage.Service.His.XXXX.Reg;
 using MedicalManage.Interface.Query.Terminal.Reg;
 using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Constant;
 using Newtonsoft.Json.Linq;
-using MedicalManage.Service.His.Base.Web;
 
 
 namespace MedicalManage.Service.His.XXXX

@@ -5,7 +5,6 @@ using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Reg;
-using MedicalManage.Interface.Query.Terminal.Unit;
 using MedicalManage.Service.His.Base;
 using MedicalManage.Service.His.HisServiceFake_XXXX;
 

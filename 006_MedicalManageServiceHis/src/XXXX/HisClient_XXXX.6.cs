@@ -4,7 +4,6 @@ using System.Configuration;
 using MedicalManage.Interface.Query.Terminal.Reg;
 using MedicalManage.Constant;
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Service.His.RegService;
 using MedicalManage.Common.Serialize;
 using MedicalManage.Service.His.Base;
 using System.ServiceModel;

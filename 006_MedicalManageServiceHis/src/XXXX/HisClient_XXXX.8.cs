@@ -1,6 +1,5 @@
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
-using MedicalManage.Interface.Query.Base;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Interface.Query.Terminal.Pay;

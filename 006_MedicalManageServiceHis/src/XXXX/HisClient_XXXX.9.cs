@@ -4,7 +4,6 @@ using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Card;
 using MedicalManage.Interface.Query.Terminal.InHospital;
 using MedicalManage.Interface.Query.Terminal.Pay;
-using MedicalManage.Interface.Query.Terminal.Register;
 using MedicalManage.Interface.Query.Terminal.System;
 using MedicalManage.Service.His.Base;
 using MedicalManage.Service.His.HisServiceFake_XXXX;

@@ -5,7 +5,6 @@ using MedicalManage.Service.His.HisServiceFake_XXXX;
 using MedicalManage.Interface.Query.Terminal.Card;
 using MedicalManage.Service.His.HisService;
 using System.Configuration;
-using MedicalManage.Interface.Query.Terminal.Recept;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Terminal.System;

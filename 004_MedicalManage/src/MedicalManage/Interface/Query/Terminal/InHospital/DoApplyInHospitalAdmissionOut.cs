@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using MedicalManage.Common;
+using MedicalManage.Interface.Query.Terminal.Base;
+
+namespace MedicalManage.Interface.Query.Terminal.InHospital
+{
+    /// <summary>
+    /// DoApplyInHospitalAdmissionOut
+    /// </summary>
+    public class DoApplyInHospitalAdmissionOut : ResultBase
+    {
+    }
+}
