@@ -74,3 +74,381 @@ CREATE TABLE advertisement (
   datetime DATETIME,
   [order]  INT
 );
+
+-- BusinessService (base): tables of the base members of MedicalManage.Interface.BLL.Service.BusinessService
+-- (010 src/BusinessService.cs, src/BusinessService.Base*.cs). Times are text in FormatHelper.DateTimeFormatLong
+-- (yyyy-MM-dd HH:mm:ss) unless said otherwise.
+
+-- Terminal software version (UpdateTerminalVersion, matched by terminal number).
+ALTER TABLE terminal ADD COLUMN version VARCHAR(64);
+
+-- Operators. type: 1 admin (管理员), 2 checker (巡检员); status 1 enabled. password: FormatHelper.Md5Sign of the
+-- password; lockerpassword: the locker door password as the terminal needs it; photo: file path (relative to the
+-- web root) for face matching; printright 1: may print for others (checked with the operator's own idcardno).
+CREATE TABLE operator (
+  code           VARCHAR(32) NOT NULL PRIMARY KEY,
+  name           VARCHAR(64),
+  type           INT NOT NULL DEFAULT 1,
+  password       VARCHAR(64),
+  lockerpassword VARCHAR(64),
+  finger         TEXT,
+  photo          VARCHAR(256),
+  idcardno       VARCHAR(32),
+  printright     INT NOT NULL DEFAULT 0,
+  status         INT NOT NULL DEFAULT 1
+);
+
+-- Terminals (by terminal number) each operator may work on.
+CREATE TABLE operatorterminal (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  operatorcode VARCHAR(32),
+  terminalcode VARCHAR(64),
+  KEY ix_operatorterminal (operatorcode, terminalcode)
+);
+
+-- Socket server address of a terminal (code = terminal number; "server" = this server).
+CREATE TABLE socketinfo (
+  code VARCHAR(64) NOT NULL PRIMARY KEY,
+  ip   VARCHAR(64),
+  port VARCHAR(16)
+);
+
+-- Printed slips (AddPrintResult / GetPrintResultList).
+CREATE TABLE printresult (
+  id            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  patientid     VARCHAR(64),
+  idcardno      VARCHAR(32),
+  xml           LONGTEXT,
+  type          VARCHAR(32),
+  printdatetime VARCHAR(32)
+);
+
+-- Bank card slips that can be printed again (GetReprintList).
+CREATE TABLE bankslip (
+  id             INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  idcardno       VARCHAR(32),
+  patientname    VARCHAR(64),
+  terminalcode   VARCHAR(64),
+  bankserialno   VARCHAR(64),
+  bankrefno      VARCHAR(64),
+  bankaccount    VARCHAR(64),
+  bankpaytype    VARCHAR(32),
+  bankpaymoney   VARCHAR(32),
+  bankbatchno    VARCHAR(32),
+  bankmerchantno VARCHAR(64),
+  banktransdate  VARCHAR(16),
+  banktranstime  VARCHAR(16),
+  datetime       VARCHAR(32)
+);
+
+-- Departments (GetDepartmentsList / GetDepartmentInfo).
+CREATE TABLE department (
+  code                  VARCHAR(32) NOT NULL PRIMARY KEY,
+  name                  VARCHAR(64),
+  introduction          TEXT,
+  amount                VARCHAR(32),
+  isendpoint            VARCHAR(8),
+  issupportchoosedoctor VARCHAR(8),
+  sort                  INT NOT NULL DEFAULT 0
+);
+
+-- Card dispenser operations. operation: 1 cards sent (amount = number of card numbers), 2 machine cleared
+-- (amount = cards sent since the previous clear).
+CREATE TABLE healthcardoperation (
+  sn           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  terminalcode VARCHAR(64),
+  operatorid   VARCHAR(32),
+  operation    VARCHAR(8),
+  amount       INT,
+  cardno       TEXT,
+  datetime     VARCHAR(32),
+  KEY ix_healthcardoperation (terminalcode, operation)
+);
+
+-- Cards in a terminal as the terminal last reported (UpdateCardCount).
+CREATE TABLE cardcount (
+  terminalcode VARCHAR(64) NOT NULL PRIMARY KEY,
+  cardcount    INT,
+  datetime     VARCHAR(32)
+);
+
+-- Cards made (RecordCard): written before the HIS call with status '0', updated with the HIS patient id and the
+-- final status after a success (same serial and chargedate). uploadstatus: 0 the person's documents are not
+-- uploaded yet, 1 uploaded (QueryNoUpLoadPersonID / UpDatePersonInfoStatus). chargedate is the caller's own text.
+CREATE TABLE card (
+  id             INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  serial         VARCHAR(64),
+  terminalcode   VARCHAR(64),
+  patientid      VARCHAR(64),
+  patientname    VARCHAR(64),
+  idcardno       VARCHAR(32),
+  cardno         VARCHAR(64),
+  cardtypeid     VARCHAR(16),
+  telephone      VARCHAR(32),
+  sex            VARCHAR(8),
+  nation         VARCHAR(32),
+  job            VARCHAR(64),
+  address        VARCHAR(256),
+  bankterminalno VARCHAR(64),
+  amount         VARCHAR(32),
+  charge         VARCHAR(32),
+  paymode        VARCHAR(32),
+  operatorno     VARCHAR(32),
+  status         VARCHAR(8),
+  uploadstatus   INT NOT NULL DEFAULT 0,
+  chargedate     VARCHAR(32),
+  datetime       VARCHAR(32),
+  KEY ix_card_serial (serial),
+  KEY ix_card_terminal (terminalcode)
+);
+
+-- A person's documents (photo etc.) recorded when a card is made (RecordPersonDirecInfo); status is the upload
+-- status given by the caller ('0' not uploaded). idcardno, openid, persontype and info are for writers that know them.
+CREATE TABLE persondirecinfo (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  terminalcode VARCHAR(64),
+  picname      VARCHAR(128),
+  name         VARCHAR(64),
+  status       VARCHAR(8),
+  telephone    VARCHAR(32),
+  picbase64    LONGTEXT,
+  cardno       VARCHAR(64),
+  secrityno    VARCHAR(64),
+  idcardno     VARCHAR(32),
+  openid       VARCHAR(64),
+  persontype   VARCHAR(8),
+  info         TEXT,
+  datetime     VARCHAR(32)
+);
+
+-- Card applications waiting for approval. status: 0 waiting, 1 approved, 2 refused; auditmessage: the reviewer's note.
+CREATE TABLE healthcardauthority (
+  id            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  terminalcode  VARCHAR(64),
+  idcardno      VARCHAR(32),
+  name          VARCHAR(64),
+  message       VARCHAR(512),
+  status        INT NOT NULL DEFAULT 0,
+  auditmessage  VARCHAR(512),
+  datetime      VARCHAR(32),
+  auditdatetime VARCHAR(32)
+);
+
+-- Reports printed (LogPrintInfo).
+CREATE TABLE printinfo (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  idcardno     VARCHAR(32),
+  reportid     VARCHAR(64),
+  type         VARCHAR(32),
+  terminalcode VARCHAR(64),
+  pages        VARCHAR(16),
+  datetime     VARCHAR(32)
+);
+
+-- Printer consumables reported by terminals (LogPrintConsumableInfo).
+CREATE TABLE printconsumable (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  terminalcode VARCHAR(64),
+  status       VARCHAR(64),
+  paper        VARCHAR(64),
+  ink          VARCHAR(64),
+  datetime     VARCHAR(32)
+);
+
+-- Registrations (StartRegister before the HIS call, status '0'; EndRegister after a success, status '1').
+CREATE TABLE register (
+  serial         VARCHAR(64) NOT NULL PRIMARY KEY,
+  terminalcode   VARCHAR(64),
+  operatorcode   VARCHAR(64),
+  patientname    VARCHAR(64),
+  idcardno       VARCHAR(32),
+  cardno         VARCHAR(64),
+  cardtypeid     VARCHAR(16),
+  patientid      VARCHAR(64),
+  payamount      VARCHAR(32),
+  pactfundamount VARCHAR(32),
+  pactselfamount VARCHAR(32),
+  selfpayamount  VARCHAR(32),
+  status         VARCHAR(8),
+  regdate        VARCHAR(32),
+  regtype        VARCHAR(32),
+  pactno         VARCHAR(32),
+  regflow        VARCHAR(64),
+  seeno          VARCHAR(32),
+  datetime       VARCHAR(32),
+  enddatetime    VARCHAR(32)
+);
+
+-- Clinic payments (StartPay before the HIS call, status '0'; EndPay after a success, status '1').
+CREATE TABLE pay (
+  serial         VARCHAR(64) NOT NULL PRIMARY KEY,
+  terminalcode   VARCHAR(64),
+  operatorcode   VARCHAR(64),
+  patientname    VARCHAR(64),
+  idcardno       VARCHAR(32),
+  cardno         VARCHAR(64),
+  cardtypeid     VARCHAR(16),
+  patientid      VARCHAR(64),
+  payamount      VARCHAR(32),
+  pactfundamount VARCHAR(32),
+  pactselfamount VARCHAR(32),
+  selfpayamount  VARCHAR(32),
+  status         VARCHAR(8),
+  regflow        VARCHAR(64),
+  pactno         VARCHAR(32),
+  tranflow       VARCHAR(64),
+  datetime       VARCHAR(32),
+  enddatetime    VARCHAR(32)
+);
+
+-- In-hospital deposits (StartInHospitalDeposit before the HIS call, status '0'; EndInHospitalDeposit after a
+-- success with the HIS flow number and the new balance, status '1').
+CREATE TABLE inhospitaldeposit (
+  serial        VARCHAR(64) NOT NULL PRIMARY KEY,
+  terminalcode  VARCHAR(64),
+  inpatientflow VARCHAR(64),
+  inpatientid   VARCHAR(64),
+  idcardno      VARCHAR(32),
+  patientname   VARCHAR(64),
+  bankserial    VARCHAR(64),
+  amount        VARCHAR(32),
+  paymodename   VARCHAR(32),
+  paybank       VARCHAR(64),
+  cashcount     VARCHAR(16),
+  status        VARCHAR(8),
+  tranflow      VARCHAR(64),
+  inbalance     VARCHAR(32),
+  datetime      VARCHAR(32),
+  enddatetime   VARCHAR(32)
+);
+
+-- Ward door screens: room shown by a terminal, its beds, and the nurses of each bed.
+CREATE TABLE room (
+  roomcode     VARCHAR(32) NOT NULL PRIMARY KEY,
+  roomname     VARCHAR(64),
+  terminalcode VARCHAR(64)
+);
+CREATE TABLE bed (
+  id       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  roomcode VARCHAR(32),
+  bedcode  VARCHAR(32)
+);
+CREATE TABLE nurse (
+  id       VARCHAR(32) NOT NULL PRIMARY KEY,
+  name     VARCHAR(64),
+  deptcode VARCHAR(32)
+);
+CREATE TABLE nursebed (
+  id      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  nurseid VARCHAR(32),
+  bedid   VARCHAR(32)
+);
+
+-- Drug and non-drug items copied from the HIS (drugtype 1 drug, 0 non-drug).
+CREATE TABLE info_drug (
+  id            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  drugcode      VARCHAR(64),
+  drugname      VARCHAR(128),
+  price         VARCHAR(32),
+  specification VARCHAR(128),
+  factory       VARCHAR(128),
+  iput          VARCHAR(64),
+  drugtype      VARCHAR(8),
+  unit          VARCHAR(32),
+  status        VARCHAR(8),
+  datetime      VARCHAR(32)
+);
+
+-- Guide by body part: parts (fatherpartno empty = top level; sex empty = both) and the departments of a part.
+-- source: '' this hospital's data, 'Zalribex' the other data set (the *_Zalribex members).
+CREATE TABLE guidebody (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  partno       VARCHAR(32),
+  partname     VARCHAR(64),
+  fatherpartno VARCHAR(32),
+  sex          VARCHAR(8),
+  sort         INT NOT NULL DEFAULT 0,
+  source       VARCHAR(16) NOT NULL DEFAULT ''
+);
+CREATE TABLE guidebodydept (
+  id       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  partno   VARCHAR(32),
+  deptcode VARCHAR(32),
+  deptname VARCHAR(64),
+  source   VARCHAR(16) NOT NULL DEFAULT ''
+);
+
+-- Code lists by type name (GetCodes), e.g. typename 终端类型.
+CREATE TABLE codes (
+  typename VARCHAR(64) NOT NULL,
+  id       VARCHAR(32) NOT NULL,
+  name     VARCHAR(128),
+  sort     INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (typename, id)
+);
+
+-- Questionnaires (content is JSON) and the answers uploaded.
+CREATE TABLE questionnaire (
+  name    VARCHAR(128) NOT NULL PRIMARY KEY,
+  content LONGTEXT
+);
+CREATE TABLE survey (
+  id       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  content  LONGTEXT,
+  datetime VARCHAR(32)
+);
+
+-- Interface calls of the hospital program (BeginSaveAction / EndSaveAction); trades is JSON.
+CREATE TABLE saveaction (
+  id          VARCHAR(36) NOT NULL PRIMARY KEY,
+  terminalcode VARCHAR(64),
+  patientid   VARCHAR(64),
+  patientname VARCHAR(64),
+  idcardno    VARCHAR(32),
+  mobile      VARCHAR(32),
+  operationid VARCHAR(64),
+  trades      TEXT,
+  begintime   VARCHAR(32),
+  endtime     VARCHAR(32)
+);
+
+-- Clearing sheets uploaded by card dispensers (UploadClear) and their lines.
+CREATE TABLE uploadclear (
+  id           VARCHAR(64) NOT NULL PRIMARY KEY,
+  sn           INT,
+  serial       VARCHAR(64),
+  terminal     VARCHAR(64),
+  operator     VARCHAR(64),
+  operatorname VARCHAR(64),
+  depositcount INT,
+  moneycount   INT,
+  amount       DECIMAL(18,2),
+  begintime    DATETIME,
+  endtime      DATETIME,
+  datetime     DATETIME,
+  seriallocal  VARCHAR(64),
+  cleartime    DATETIME
+);
+CREATE TABLE uploadcleardetail (
+  lineid      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  clearid     VARCHAR(64),
+  id          VARCHAR(64),
+  sn          INT,
+  clearno     VARCHAR(64),
+  cleartime   DATETIME,
+  operation   VARCHAR(64),
+  serial      VARCHAR(64),
+  terminal    VARCHAR(64),
+  userid      VARCHAR(64),
+  patient     VARCHAR(64),
+  card        VARCHAR(64),
+  idcard      VARCHAR(32),
+  cardtype    VARCHAR(16),
+  patientid   VARCHAR(64),
+  count       INT,
+  amount      DECIMAL(18,2),
+  status      INT,
+  datetime    DATETIME,
+  transflow   VARCHAR(64),
+  seriallocal VARCHAR(64)
+);
