@@ -452,3 +452,197 @@ CREATE TABLE uploadcleardetail (
   transflow   VARCHAR(64),
   seriallocal VARCHAR(64)
 );
+
+-- BusinessService (pay)
+-- Pay orders of every channel (channel: zfb Alipay, wx WeChat, ff Feifan, yl UnionPay); amounts as the
+-- channel gives them (WeChat in fen, others in yuan); refund_amount is the sum of successful refunds.
+CREATE TABLE qrpay_order (
+  id               INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  channel          VARCHAR(8),
+  out_trade_no     VARCHAR(64),
+  trade_no         VARCHAR(64),
+  total_amount     DECIMAL(12,2),
+  cash_fee         DECIMAL(12,2),
+  refund_amount    DECIMAL(12,2),
+  subject          VARCHAR(256),
+  body             VARCHAR(256),
+  trade_type       VARCHAR(32),
+  trade_state      VARCHAR(32),
+  trade_state_desc VARCHAR(256),
+  pay_type         VARCHAR(8),
+  store_id         VARCHAR(64),
+  terminal         VARCHAR(64),
+  operator_id      VARCHAR(64),
+  patient_name     VARCHAR(64),
+  idcard           VARCHAR(32),
+  patient_id       VARCHAR(64),
+  operation        VARCHAR(64),
+  seller_name      VARCHAR(64),
+  error_code       VARCHAR(64),
+  error_msg        VARCHAR(512),
+  response         TEXT,
+  pay_time         VARCHAR(32),
+  create_time      DATETIME,
+  KEY ix_qrpay_order_out_trade_no (out_trade_no),
+  KEY ix_qrpay_order_patient (patient_id)
+);
+
+-- Refunds of pay orders; result '0' success, '-1' failure, '-2' unknown.
+CREATE TABLE qrpay_refund (
+  id             INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  channel        VARCHAR(8),
+  out_trade_no   VARCHAR(64),
+  trade_no       VARCHAR(64),
+  out_request_no VARCHAR(64),
+  refund_id      VARCHAR(64),
+  refund_amount  DECIMAL(12,2),
+  total_amount   DECIMAL(12,2),
+  refund_reason  VARCHAR(256),
+  terminal       VARCHAR(64),
+  result         VARCHAR(8),
+  message        VARCHAR(512),
+  create_time    DATETIME,
+  KEY ix_qrpay_refund_out_trade_no (out_trade_no)
+);
+
+-- Alipay bill lines (the 25 columns of the Alipay detail bill), replaced per bill_date and seller_name.
+CREATE TABLE alipay_bill (
+  id               INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  bill_date        VARCHAR(32),
+  seller_name      VARCHAR(64),
+  trade_no         VARCHAR(64),
+  out_trade_no     VARCHAR(64),
+  bus_type         VARCHAR(32),
+  subject          VARCHAR(256),
+  create_time      VARCHAR(32),
+  complete_time    VARCHAR(32),
+  store_id         VARCHAR(64),
+  store_name       VARCHAR(128),
+  operator_id      VARCHAR(64),
+  terminal_id      VARCHAR(64),
+  buyer_logon_id   VARCHAR(128),
+  total_amount     VARCHAR(32),
+  receive_amount   VARCHAR(32),
+  coupon_amount    VARCHAR(32),
+  point_amount     VARCHAR(32),
+  discount_amount  VARCHAR(32),
+  mdiscount_amount VARCHAR(32),
+  conpons_amount   VARCHAR(32),
+  conpons_name     VARCHAR(128),
+  mcoupon_amount   VARCHAR(32),
+  card_amount      VARCHAR(32),
+  out_request_no   VARCHAR(64),
+  service_charge   VARCHAR(32),
+  share_profit     VARCHAR(32),
+  body             VARCHAR(512),
+  KEY ix_alipay_bill_date (bill_date)
+);
+
+-- Bills uploaded to the HIS (the columns of HisClient_XXXX's bill table).
+CREATE TABLE hisbills (
+  id              VARCHAR(64) NOT NULL PRIMARY KEY,
+  TransNO         VARCHAR(64),
+  PatientNO       VARCHAR(64),
+  PatientName     VARCHAR(64),
+  InvoiceNO       VARCHAR(64),
+  OutTransNO      VARCHAR(64),
+  BankCardNO      VARCHAR(64),
+  PosNO           VARCHAR(64),
+  OperCode        VARCHAR(64),
+  TransDate       DATETIME,
+  PayTypeID       VARCHAR(32),
+  TotalFee        DECIMAL(12,2),
+  BussType        VARCHAR(32),
+  OutTransNoSurce VARCHAR(64),
+  TermianlCode    VARCHAR(64),
+  OperType        VARCHAR(32),
+  createdAt       DATETIME,
+  updatedAt       DATETIME,
+  batch           VARCHAR(64)
+);
+
+-- Bill upload messages; status '0' not yet successful, '1' successful.
+CREATE TABLE hisbills_log (
+  id        VARCHAR(64) NOT NULL PRIMARY KEY,
+  createdAt DATETIME,
+  input     LONGTEXT,
+  output    LONGTEXT,
+  ip        VARCHAR(64),
+  status    VARCHAR(8)
+);
+
+-- BusinessService (base), continued: hospital information and doctors (GetHospital, GetDoctorsList, GetDoctorInfo).
+-- isfamous 1: shown in the famous doctors list; regtype 医生特需 / 教授特需 doctors are left out of that list.
+CREATE TABLE hospital (
+  code         VARCHAR(32) NOT NULL PRIMARY KEY,
+  name         VARCHAR(128),
+  image        VARCHAR(256),
+  introduction TEXT,
+  address      VARCHAR(256),
+  telephone    VARCHAR(64)
+);
+CREATE TABLE doctor (
+  code         VARCHAR(32) NOT NULL PRIMARY KEY,
+  name         VARCHAR(64),
+  deptcode     VARCHAR(32),
+  title        VARCHAR(64),
+  introduction TEXT,
+  photo        VARCHAR(256),
+  regtype      VARCHAR(32) NOT NULL DEFAULT '',
+  isfamous     INT NOT NULL DEFAULT 0,
+  sort         INT NOT NULL DEFAULT 0
+);
+
+-- Outpatient top-ups and card-issue deposits (type 充值/办卡); status '0' requested, '1' done in the HIS.
+CREATE TABLE deposit (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  serial       VARCHAR(64),
+  type         VARCHAR(32),
+  terminalcode VARCHAR(64),
+  patientname  VARCHAR(64),
+  cardno       VARCHAR(64),
+  idcardno     VARCHAR(32),
+  cardtypeid   VARCHAR(32),
+  patientid    VARCHAR(64),
+  paymode      VARCHAR(32),
+  amount       DECIMAL(12,2),
+  paycardno    VARCHAR(64),
+  input        TEXT,
+  status       VARCHAR(8),
+  datetime     VARCHAR(32),
+  tranflow     VARCHAR(64),
+  enddatetime  DATETIME,
+  KEY ix_deposit_serial (serial)
+);
+
+-- Registration cancellations; status '0' requested, '1' answered by the HIS.
+CREATE TABLE cancelreg (
+  id             INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  regflow        VARCHAR(64),
+  terminalcode   VARCHAR(64),
+  opercode       VARCHAR(64),
+  patientname    VARCHAR(64),
+  idcardno       VARCHAR(32),
+  cardno         VARCHAR(64),
+  cardtypeid     VARCHAR(32),
+  patientid      VARCHAR(64),
+  payamount      VARCHAR(32),
+  pactfundamount VARCHAR(32),
+  pactselfamount VARCHAR(32),
+  selfpayamount  VARCHAR(32),
+  status         VARCHAR(8),
+  regdate        VARCHAR(32),
+  regtype        VARCHAR(32),
+  seeno          VARCHAR(32),
+  tranflow       VARCHAR(64),
+  datetime       DATETIME,
+  enddatetime    DATETIME,
+  KEY ix_cancelreg_regflow (regflow)
+);
+
+-- Serial numbers counted per day (GenerateSN_EveryDay).
+CREATE TABLE serialday (
+  id  BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  day DATE NOT NULL,
+  KEY ix_serialday_day (day)
+);

@@ -22,41 +22,14 @@ using MedicalManage.sms.Interface;
 using MedicalManage.Interface.BLL.Service;
 using MedicalManage.Common.Log4Net;
 
-using PayLib.Entity.BoCom.Entity.Structure;
-using PayLib.Entity.BoCom.Method;
-using PayLib.Entity.ChinaUnipay;
-using PayLib.Entity.ChinaUnipay.Entity;
-using PayLib.Entity.ICBS;
-using PayLib.Entity.ICBS.Json;
 using PayLib.Entity.NeuUnipay.Config;
 using PayLib.Entity.NeuUnipay.Entity;
-using PayLib.Entity.WeChatPayV3.Config;
-using PayLib.Entity.WeChatPayV3.Entity;
-using PayLib.Entity.WeChatPayV3.Flow.Entity;
-using PayLib.Entity.WeChatPayV3.Request;
-using PayLib.Entity.ZfbPayF2F;
-using PayLib.Request.ChinaUnipay;
-using PayLib.Request.WeChat;
-using PayLib.Request.WeChatPayV3;
-using PayLib.Request.WeChatPayV3.V3;
-using PayLib.Request.ZfbPayF2F;
 using PayLib.Util.AliPayF2F;
-using PayLib.Util.BoCom;
-using PayLib.Util.BoCom.Utility;
 
 using MedicalManage.Interface.Query.CCB;
 using MedicalManage.Interface.Query.ICBC;
 using MedicalManage.Interface.Query.ABC;
 using MedicalManage.Interface.Query.PSBC;
-using PayLib.Entity.ABC.Entity;
-using PayLib.Entity.ABC.Json;
-using PayLib.Entity.ABC.Json.classes.request.OrderService;
-using PayLib.Entity.ABC.Json.classes.response.OrderService;
-using PayLib.Entity.ABC.Json.classes.request.VerificationService;
-using PayLib.Entity.ABC.Json.classes.response.VerificationService;
-using PayLib.Entity.ABC.Json.classes.request.DownLoadService;
-using PayLib.Entity.ABC.Json.classes.response.DownLoadService;
-using PayLib.Request.ABC.Json;
 using MedicalManage.Interface.Query.ZMFT;
 
 namespace MedicalManage.Interface.Service

@@ -14,8 +14,6 @@ using MedicalManage.Interface.Query.Terminal.Doctor;
 using MedicalManage.Interface.Query.Terminal.Order.Registed;
 using MedicalManage.Interface.Query.Terminal.Order.Card;
 using MedicalManage.Interface.Query.Terminal.Doctor.Base;
-using PayLib.Zalribex;
-using PayLib.Entity.Zalribex;
 using MedicalManage.Common.Serialize;
 using MedicalManage.Common.IO;
 using MedicalManage.Business.Core.Fee;
@@ -29,26 +27,15 @@ using MedicalManage.Interface.Query.Terminal.Inpatient;
 using MedicalManage.Interface.Query.Terminal.Other;
 using MedicalManage.Interface.Query.Terminal.Outpatient;
 using MedicalManage.sms;
-using PayLib.Entity.online.H5WeChat;
 using PayLib.Entity.online.H5WeChat.TemplateMessage;
 using PayLib.Entity.online.H5WeChat.TemplateMessage.Entity;
-using PayLib.Entity.online.H5WeChat.UserCenter;
 using MedicalManage.Interface.Query.Terminal.Appointment;
 using PayLib.Entity.WeChatCityCare;
 using PayLib.Entity.WeChatCityCare.Config;
-using PayLib.Entity.WeChatCityCare.ReturnModel;
-using PayLib.Entity.WeChatCityCare.Entity;
 using MedicalManage.Constant;
-using PayLib.Common.WeChatCityCare.Util;
-using PayLib.Entity.WeChatCityCare.Util;
 using MedicalManage.Service.His;
 using MedicalManage.Interface.Service.Base;
-using Zalribex.PrivetorService;
 using System.Net.NetworkInformation;
-using PayLib.WechatPay.Util;
-using PayLib.WechatPay.Core;
-using PayLib.WechatPay.Entity;
-using Zalribex.FaceDetect;
 
 namespace MedicalManage.Interface.Service
 {

@@ -18,7 +18,6 @@ using MedicalManage.Common.Serialize;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Service;
 using MedicalManage.Interface.Query.Terminal;
-using PayLib.Zalribex;
 using System.Runtime.CompilerServices;
 
 namespace MedicalManage.Interface.Service

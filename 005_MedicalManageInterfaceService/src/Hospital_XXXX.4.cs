@@ -20,13 +20,9 @@ using MedicalManage.Interface.BLL.Info;
 using MedicalManage.Service.His.XXXX;
 using MedicalManage.Business.Core;
 using MedicalManage.Common.Runtime;
-using PayLib.Entity.Neusoft;
 using MedicalManage.Interface.Query.Common;
-using PayLib.Common;
 using MedicalManage.Common;
-using PayLib;
 using System.Web;
-using MedicalManage.Common.LogToDatabase;
 namespace MedicalManage.Interface.Service
 {
     public partial class Hospital_XXXX : Hospital, IHospital_XXXX

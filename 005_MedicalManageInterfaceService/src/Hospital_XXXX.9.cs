@@ -39,8 +39,6 @@ using MedicalManage.Interface.Query.Terminal.Treat;
 using MedicalManage.ServiceProxy;
 using Newtonsoft.Json.Linq;
 using PayLib;
-using PayLib.Common;
-using PayLib.Common.WeChat;
 using PayLib.Entity.WeChat;
 using PayLib.Entity.WeChat.Config;
 using PayLib.WeChat;

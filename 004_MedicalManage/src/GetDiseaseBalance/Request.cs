@@ -13,6 +13,39 @@ namespace GetDiseaseBalance
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _PersonalNo;
+        /// <summary>
+        /// PersonalNo
+        /// </summary>
+        [XmlElement("PersonalNo")]
+        public string PersonalNo
+        {
+            get { return _PersonalNo; }
+            set { _PersonalNo = value; }
+        }
+
+        private string _DiseaseBalance;
+        /// <summary>
+        /// DiseaseBalance
+        /// </summary>
+        [XmlElement("DiseaseBalance")]
+        public string DiseaseBalance
+        {
+            get { return _DiseaseBalance; }
+            set { _DiseaseBalance = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

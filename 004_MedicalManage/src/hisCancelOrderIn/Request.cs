@@ -13,6 +13,105 @@ namespace hisCancelOrderIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _Date;
+        /// <summary>
+        /// Date
+        /// </summary>
+        [XmlElement("Date")]
+        public string Date
+        {
+            get { return _Date; }
+            set { _Date = value; }
+        }
+
+        private string _PatientID;
+        /// <summary>
+        /// PatientID
+        /// </summary>
+        [XmlElement("PatientID")]
+        public string PatientID
+        {
+            get { return _PatientID; }
+            set { _PatientID = value; }
+        }
+
+        private string _CardTypeID;
+        /// <summary>
+        /// CardTypeID
+        /// </summary>
+        [XmlElement("CardTypeID")]
+        public string CardTypeID
+        {
+            get { return _CardTypeID; }
+            set { _CardTypeID = value; }
+        }
+
+        private string _CardNO;
+        /// <summary>
+        /// CardNO
+        /// </summary>
+        [XmlElement("CardNO")]
+        public string CardNO
+        {
+            get { return _CardNO; }
+            set { _CardNO = value; }
+        }
+
+        private string _RegFlow;
+        /// <summary>
+        /// RegFlow
+        /// </summary>
+        [XmlElement("RegFlow")]
+        public string RegFlow
+        {
+            get { return _RegFlow; }
+            set { _RegFlow = value; }
+        }
+
+        private string _DoctorID;
+        /// <summary>
+        /// DoctorID
+        /// </summary>
+        [XmlElement("DoctorID")]
+        public string DoctorID
+        {
+            get { return _DoctorID; }
+            set { _DoctorID = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
+        private string _ClinicTime;
+        /// <summary>
+        /// ClinicTime
+        /// </summary>
+        [XmlElement("ClinicTime")]
+        public string ClinicTime
+        {
+            get { return _ClinicTime; }
+            set { _ClinicTime = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,28 @@ namespace hisChangeHealthCheckupDate
     [XmlRoot("Response")]
     public class Response
     {
+        private string _ResultCode;
+        /// <summary>
+        /// ResultCode
+        /// </summary>
+        [XmlElement("ResultCode")]
+        public string ResultCode
+        {
+            get { return _ResultCode; }
+            set { _ResultCode = value; }
+        }
+
+        private string _ErrorMsg;
+        /// <summary>
+        /// ErrorMsg
+        /// </summary>
+        [XmlElement("ErrorMsg")]
+        public string ErrorMsg
+        {
+            get { return _ErrorMsg; }
+            set { _ErrorMsg = value; }
+        }
+
         /// <summary>
         /// xml格式内容转为Bean：解析到临时对象后逐个复制属性
         /// </summary>
@@ -24,6 +46,8 @@ namespace hisChangeHealthCheckupDate
             {
                 bean = (Response)serializer.Deserialize(ms);
             }
+            this.ResultCode = bean.ResultCode;
+            this.ErrorMsg = bean.ErrorMsg;
         }
     }
 }

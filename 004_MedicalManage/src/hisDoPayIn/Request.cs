@@ -13,6 +13,105 @@ namespace hisDoPayIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _CardTypeID;
+        /// <summary>
+        /// CardTypeID
+        /// </summary>
+        [XmlElement("CardTypeID")]
+        public string CardTypeID
+        {
+            get { return _CardTypeID; }
+            set { _CardTypeID = value; }
+        }
+
+        private string _CardNO;
+        /// <summary>
+        /// CardNO
+        /// </summary>
+        [XmlElement("CardNO")]
+        public string CardNO
+        {
+            get { return _CardNO; }
+            set { _CardNO = value; }
+        }
+
+        private string _Password;
+        /// <summary>
+        /// Password
+        /// </summary>
+        [XmlElement("Password")]
+        public string Password
+        {
+            get { return _Password; }
+            set { _Password = value; }
+        }
+
+        private string _PatientID;
+        /// <summary>
+        /// PatientID
+        /// </summary>
+        [XmlElement("PatientID")]
+        public string PatientID
+        {
+            get { return _PatientID; }
+            set { _PatientID = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
+        private string _RegisterNO;
+        /// <summary>
+        /// RegisterNO
+        /// </summary>
+        [XmlElement("RegisterNO")]
+        public string RegisterNO
+        {
+            get { return _RegisterNO; }
+            set { _RegisterNO = value; }
+        }
+
+        private SITransInfo _SITransInfo;
+        /// <summary>
+        /// SITransInfo
+        /// </summary>
+        [XmlElement("SITransInfo")]
+        public SITransInfo SITransInfo
+        {
+            get { return _SITransInfo; }
+            set { _SITransInfo = value; }
+        }
+
+        private List<Item> _List = new List<Item>();
+        /// <summary>
+        /// List
+        /// </summary>
+        [XmlArray("List"), XmlArrayItem("Item")]
+        public List<Item> List
+        {
+            get { return _List; }
+            set { _List = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

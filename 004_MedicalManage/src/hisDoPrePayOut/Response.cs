@@ -13,6 +13,61 @@ namespace hisDoPrePayOut
     [XmlRoot("Response")]
     public class Response
     {
+        private string _TranSerialNO;
+        /// <summary>
+        /// TranSerialNO
+        /// </summary>
+        [XmlElement("TranSerialNO")]
+        public string TranSerialNO
+        {
+            get { return _TranSerialNO; }
+            set { _TranSerialNO = value; }
+        }
+
+        private string _TranTime;
+        /// <summary>
+        /// TranTime
+        /// </summary>
+        [XmlElement("TranTime")]
+        public string TranTime
+        {
+            get { return _TranTime; }
+            set { _TranTime = value; }
+        }
+
+        private string _Balance;
+        /// <summary>
+        /// Balance
+        /// </summary>
+        [XmlElement("Balance")]
+        public string Balance
+        {
+            get { return _Balance; }
+            set { _Balance = value; }
+        }
+
+        private string _ErrorMsg;
+        /// <summary>
+        /// ErrorMsg
+        /// </summary>
+        [XmlElement("ErrorMsg")]
+        public string ErrorMsg
+        {
+            get { return _ErrorMsg; }
+            set { _ErrorMsg = value; }
+        }
+
+        private string _ResultCode;
+        /// <summary>
+        /// ResultCode
+        /// </summary>
+        [XmlElement("ResultCode")]
+        public string ResultCode
+        {
+            get { return _ResultCode; }
+            set { _ResultCode = value; }
+        }
+
         /// <summary>
         /// xml格式内容转为Bean：解析到临时对象后逐个复制属性
         /// </summary>
@@ -24,6 +79,11 @@ namespace hisDoPrePayOut
             {
                 bean = (Response)serializer.Deserialize(ms);
             }
+            this.TranSerialNO = bean.TranSerialNO;
+            this.TranTime = bean.TranTime;
+            this.Balance = bean.Balance;
+            this.ErrorMsg = bean.ErrorMsg;
+            this.ResultCode = bean.ResultCode;
         }
     }
 }

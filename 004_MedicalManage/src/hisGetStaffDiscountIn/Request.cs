@@ -13,6 +13,72 @@ namespace hisGetStaffDiscountIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _PatientID;
+        /// <summary>
+        /// PatientID
+        /// </summary>
+        [XmlElement("PatientID")]
+        public string PatientID
+        {
+            get { return _PatientID; }
+            set { _PatientID = value; }
+        }
+
+        private string _WorkerID;
+        /// <summary>
+        /// WorkerID
+        /// </summary>
+        [XmlElement("WorkerID")]
+        public string WorkerID
+        {
+            get { return _WorkerID; }
+            set { _WorkerID = value; }
+        }
+
+        private string _TotalCost;
+        /// <summary>
+        /// TotalCost
+        /// </summary>
+        [XmlElement("TotalCost")]
+        public string TotalCost
+        {
+            get { return _TotalCost; }
+            set { _TotalCost = value; }
+        }
+
+        private List<Item> _List = new List<Item>();
+        /// <summary>
+        /// List
+        /// </summary>
+        [XmlArray("List"), XmlArrayItem("Item")]
+        public List<Item> List
+        {
+            get { return _List; }
+            set { _List = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

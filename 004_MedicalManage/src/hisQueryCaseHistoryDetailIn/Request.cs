@@ -13,6 +13,72 @@ namespace hisQueryCaseHistoryDetailIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _PatientID;
+        /// <summary>
+        /// PatientID
+        /// </summary>
+        [XmlElement("PatientID")]
+        public string PatientID
+        {
+            get { return _PatientID; }
+            set { _PatientID = value; }
+        }
+
+        private string _Flag;
+        /// <summary>
+        /// Flag
+        /// </summary>
+        [XmlElement("Flag")]
+        public string Flag
+        {
+            get { return _Flag; }
+            set { _Flag = value; }
+        }
+
+        private string _VisitNO;
+        /// <summary>
+        /// VisitNO
+        /// </summary>
+        [XmlElement("VisitNO")]
+        public string VisitNO
+        {
+            get { return _VisitNO; }
+            set { _VisitNO = value; }
+        }
+
+        private string _FilePath;
+        /// <summary>
+        /// FilePath
+        /// </summary>
+        [XmlElement("FilePath")]
+        public string FilePath
+        {
+            get { return _FilePath; }
+            set { _FilePath = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

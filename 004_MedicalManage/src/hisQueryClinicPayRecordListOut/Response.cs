@@ -13,6 +13,39 @@ namespace hisQueryClinicPayRecordListOut
     [XmlRoot("Response")]
     public class Response
     {
+        private string _ResultCode;
+        /// <summary>
+        /// ResultCode
+        /// </summary>
+        [XmlElement("ResultCode")]
+        public string ResultCode
+        {
+            get { return _ResultCode; }
+            set { _ResultCode = value; }
+        }
+
+        private List<Item> _List = new List<Item>();
+        /// <summary>
+        /// List
+        /// </summary>
+        [XmlArray("List"), XmlArrayItem("Item")]
+        public List<Item> List
+        {
+            get { return _List; }
+            set { _List = value; }
+        }
+
+        private string _ErrorMsg;
+        /// <summary>
+        /// ErrorMsg
+        /// </summary>
+        [XmlElement("ErrorMsg")]
+        public string ErrorMsg
+        {
+            get { return _ErrorMsg; }
+            set { _ErrorMsg = value; }
+        }
+
         /// <summary>
         /// xml格式内容转为Bean：解析到临时对象后逐个复制属性
         /// </summary>
@@ -24,6 +57,9 @@ namespace hisQueryClinicPayRecordListOut
             {
                 bean = (Response)serializer.Deserialize(ms);
             }
+            this.ResultCode = bean.ResultCode;
+            this.List = bean.List;
+            this.ErrorMsg = bean.ErrorMsg;
         }
     }
 }

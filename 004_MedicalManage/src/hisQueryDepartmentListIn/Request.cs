@@ -13,6 +13,50 @@ namespace hisQueryDepartmentListIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _Date;
+        /// <summary>
+        /// Date
+        /// </summary>
+        [XmlElement("Date")]
+        public string Date
+        {
+            get { return _Date; }
+            set { _Date = value; }
+        }
+
+        private string _RegTypeID;
+        /// <summary>
+        /// RegTypeID
+        /// </summary>
+        [XmlElement("RegTypeID")]
+        public string RegTypeID
+        {
+            get { return _RegTypeID; }
+            set { _RegTypeID = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,39 @@ namespace hisQueryHealthCheckupDetailIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _HealthCheckUpCode;
+        /// <summary>
+        /// HealthCheckUpCode
+        /// </summary>
+        [XmlElement("HealthCheckUpCode")]
+        public string HealthCheckUpCode
+        {
+            get { return _HealthCheckUpCode; }
+            set { _HealthCheckUpCode = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,61 @@ namespace hisQueryHealthCheckupListIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _DateFrom;
+        /// <summary>
+        /// DateFrom
+        /// </summary>
+        [XmlElement("DateFrom")]
+        public string DateFrom
+        {
+            get { return _DateFrom; }
+            set { _DateFrom = value; }
+        }
+
+        private string _DateTo;
+        /// <summary>
+        /// DateTo
+        /// </summary>
+        [XmlElement("DateTo")]
+        public string DateTo
+        {
+            get { return _DateTo; }
+            set { _DateTo = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
+        private string _GroupTypeCode;
+        /// <summary>
+        /// GroupTypeCode
+        /// </summary>
+        [XmlElement("GroupTypeCode")]
+        public string GroupTypeCode
+        {
+            get { return _GroupTypeCode; }
+            set { _GroupTypeCode = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

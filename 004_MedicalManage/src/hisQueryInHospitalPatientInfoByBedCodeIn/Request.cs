@@ -13,6 +13,50 @@ namespace hisQueryInHospitalPatientInfoByBedCodeIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _BedCode;
+        /// <summary>
+        /// BedCode
+        /// </summary>
+        [XmlElement("BedCode")]
+        public string BedCode
+        {
+            get { return _BedCode; }
+            set { _BedCode = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
+        private string _DeptCode;
+        /// <summary>
+        /// DeptCode
+        /// </summary>
+        [XmlElement("DeptCode")]
+        public string DeptCode
+        {
+            get { return _DeptCode; }
+            set { _DeptCode = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,61 @@ namespace hisQueryInHospitalPayRecordDetailIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _InPatientID;
+        /// <summary>
+        /// InPatientID
+        /// </summary>
+        [XmlElement("InPatientID")]
+        public string InPatientID
+        {
+            get { return _InPatientID; }
+            set { _InPatientID = value; }
+        }
+
+        private string _BeginDate;
+        /// <summary>
+        /// BeginDate
+        /// </summary>
+        [XmlElement("BeginDate")]
+        public string BeginDate
+        {
+            get { return _BeginDate; }
+            set { _BeginDate = value; }
+        }
+
+        private string _EndDate;
+        /// <summary>
+        /// EndDate
+        /// </summary>
+        [XmlElement("EndDate")]
+        public string EndDate
+        {
+            get { return _EndDate; }
+            set { _EndDate = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

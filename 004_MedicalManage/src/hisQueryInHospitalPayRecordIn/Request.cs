@@ -13,6 +13,61 @@ namespace hisQueryInHospitalPayRecordIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _CardTypeID;
+        /// <summary>
+        /// CardTypeID
+        /// </summary>
+        [XmlElement("CardTypeID")]
+        public string CardTypeID
+        {
+            get { return _CardTypeID; }
+            set { _CardTypeID = value; }
+        }
+
+        private string _CardNO;
+        /// <summary>
+        /// CardNO
+        /// </summary>
+        [XmlElement("CardNO")]
+        public string CardNO
+        {
+            get { return _CardNO; }
+            set { _CardNO = value; }
+        }
+
+        private string _PatientID;
+        /// <summary>
+        /// PatientID
+        /// </summary>
+        [XmlElement("PatientID")]
+        public string PatientID
+        {
+            get { return _PatientID; }
+            set { _PatientID = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

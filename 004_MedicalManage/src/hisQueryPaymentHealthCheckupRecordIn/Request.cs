@@ -13,6 +13,39 @@ namespace hisQueryPaymentHealthCheckupRecordIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _IDCardNO;
+        /// <summary>
+        /// IDCardNO
+        /// </summary>
+        [XmlElement("IDCardNO")]
+        public string IDCardNO
+        {
+            get { return _IDCardNO; }
+            set { _IDCardNO = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,50 @@ namespace hisQueryPreRegDoctorListIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _Date;
+        /// <summary>
+        /// Date
+        /// </summary>
+        [XmlElement("Date")]
+        public string Date
+        {
+            get { return _Date; }
+            set { _Date = value; }
+        }
+
+        private string _DepartmentID;
+        /// <summary>
+        /// DepartmentID
+        /// </summary>
+        [XmlElement("DepartmentID")]
+        public string DepartmentID
+        {
+            get { return _DepartmentID; }
+            set { _DepartmentID = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

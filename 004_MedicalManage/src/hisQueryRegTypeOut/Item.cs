@@ -12,5 +12,48 @@ namespace hisQueryRegTypeOut
     /// </summary>
     public class Item
     {
+        private string _TypeID;
+        /// <summary>
+        /// TypeID
+        /// </summary>
+        [XmlElement("TypeID")]
+        public string TypeID
+        {
+            get { return _TypeID; }
+            set { _TypeID = value; }
+        }
+
+        private string _TypeName;
+        /// <summary>
+        /// TypeName
+        /// </summary>
+        [XmlElement("TypeName")]
+        public string TypeName
+        {
+            get { return _TypeName; }
+            set { _TypeName = value; }
+        }
+
+        private string _Cost;
+        /// <summary>
+        /// Cost
+        /// </summary>
+        [XmlElement("Cost")]
+        public string Cost
+        {
+            get { return _Cost; }
+            set { _Cost = value; }
+        }
+
+        private string _ReglevlValid;
+        /// <summary>
+        /// ReglevlValid
+        /// </summary>
+        [XmlElement("ReglevlValid")]
+        public string ReglevlValid
+        {
+            get { return _ReglevlValid; }
+            set { _ReglevlValid = value; }
+        }
     }
 }

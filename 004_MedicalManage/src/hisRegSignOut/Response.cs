@@ -13,6 +13,39 @@ namespace hisRegSignOut
     [XmlRoot("Response")]
     public class Response
     {
+        private string _ResultCode;
+        /// <summary>
+        /// ResultCode
+        /// </summary>
+        [XmlElement("ResultCode")]
+        public string ResultCode
+        {
+            get { return _ResultCode; }
+            set { _ResultCode = value; }
+        }
+
+        private List<Item> _list = new List<Item>();
+        /// <summary>
+        /// list
+        /// </summary>
+        [XmlArray("list"), XmlArrayItem("Item")]
+        public List<Item> list
+        {
+            get { return _list; }
+            set { _list = value; }
+        }
+
+        private string _errInfo;
+        /// <summary>
+        /// errInfo
+        /// </summary>
+        [XmlElement("errInfo")]
+        public string errInfo
+        {
+            get { return _errInfo; }
+            set { _errInfo = value; }
+        }
+
         /// <summary>
         /// xml格式内容转为Bean：解析到临时对象后逐个复制属性
         /// </summary>
@@ -24,6 +57,9 @@ namespace hisRegSignOut
             {
                 bean = (Response)serializer.Deserialize(ms);
             }
+            this.ResultCode = bean.ResultCode;
+            this.list = bean.list;
+            this.errInfo = bean.errInfo;
         }
     }
 }

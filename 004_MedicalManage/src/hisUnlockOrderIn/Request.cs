@@ -13,6 +13,72 @@ namespace hisUnlockOrderIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _PatientID;
+        /// <summary>
+        /// PatientID
+        /// </summary>
+        [XmlElement("PatientID")]
+        public string PatientID
+        {
+            get { return _PatientID; }
+            set { _PatientID = value; }
+        }
+
+        private string _ScheduleItemCode;
+        /// <summary>
+        /// ScheduleItemCode
+        /// </summary>
+        [XmlElement("ScheduleItemCode")]
+        public string ScheduleItemCode
+        {
+            get { return _ScheduleItemCode; }
+            set { _ScheduleItemCode = value; }
+        }
+
+        private string _TransFlow;
+        /// <summary>
+        /// TransFlow
+        /// </summary>
+        [XmlElement("TransFlow")]
+        public string TransFlow
+        {
+            get { return _TransFlow; }
+            set { _TransFlow = value; }
+        }
+
+        private string _LockQueueNo;
+        /// <summary>
+        /// LockQueueNo
+        /// </summary>
+        [XmlElement("LockQueueNo")]
+        public string LockQueueNo
+        {
+            get { return _LockQueueNo; }
+            set { _LockQueueNo = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,50 @@ namespace hisUpdateInHospitaPayRecordlPrintStatusIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _FeeDate;
+        /// <summary>
+        /// FeeDate
+        /// </summary>
+        [XmlElement("FeeDate")]
+        public string FeeDate
+        {
+            get { return _FeeDate; }
+            set { _FeeDate = value; }
+        }
+
+        private string _InPatientID;
+        /// <summary>
+        /// InPatientID
+        /// </summary>
+        [XmlElement("InPatientID")]
+        public string InPatientID
+        {
+            get { return _InPatientID; }
+            set { _InPatientID = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,50 @@ namespace hisUpdateLaboratoryPrintStatusIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _ReportID;
+        /// <summary>
+        /// ReportID
+        /// </summary>
+        [XmlElement("ReportID")]
+        public string ReportID
+        {
+            get { return _ReportID; }
+            set { _ReportID = value; }
+        }
+
+        private string _ReportClass;
+        /// <summary>
+        /// ReportClass
+        /// </summary>
+        [XmlElement("ReportClass")]
+        public string ReportClass
+        {
+            get { return _ReportClass; }
+            set { _ReportClass = value; }
+        }
+
+        private string _UserID;
+        /// <summary>
+        /// UserID
+        /// </summary>
+        [XmlElement("UserID")]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -13,6 +13,39 @@ namespace hisUploadBillsIn
     [XmlRoot("Request")]
     public class Request
     {
+        private List<Item> _List = new List<Item>();
+        /// <summary>
+        /// List
+        /// </summary>
+        [XmlArray("List"), XmlArrayItem("Item")]
+        public List<Item> List
+        {
+            get { return _List; }
+            set { _List = value; }
+        }
+
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _BillDate;
+        /// <summary>
+        /// BillDate
+        /// </summary>
+        [XmlElement("BillDate")]
+        public string BillDate
+        {
+            get { return _BillDate; }
+            set { _BillDate = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>
@@ -31,6 +64,22 @@ namespace hisUploadBillsIn
                 serializer.Serialize(writer, this, ns);
             }
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// xml格式内容转为Bean：解析到临时对象后逐个复制属性
+        /// </summary>
+        public void xmlToBean(string xmlStr)
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(Request));
+            Request bean;
+            using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr)))
+            {
+                bean = (Request)serializer.Deserialize(ms);
+            }
+            this.List = bean.List;
+            this.TransCode = bean.TransCode;
+            this.BillDate = bean.BillDate;
         }
     }
 }

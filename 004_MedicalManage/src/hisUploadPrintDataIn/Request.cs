@@ -13,6 +13,39 @@ namespace hisUploadPrintDataIn
     [XmlRoot("Request")]
     public class Request
     {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _RecordDate;
+        /// <summary>
+        /// RecordDate
+        /// </summary>
+        [XmlElement("RecordDate")]
+        public string RecordDate
+        {
+            get { return _RecordDate; }
+            set { _RecordDate = value; }
+        }
+
+        private List<Item> _List = new List<Item>();
+        /// <summary>
+        /// List
+        /// </summary>
+        [XmlArray("List"), XmlArrayItem("Item")]
+        public List<Item> List
+        {
+            get { return _List; }
+            set { _List = value; }
+        }
+
         /// <summary>
         /// 转为xml格式（无xml声明、无命名空间）
         /// </summary>

@@ -162,7 +162,7 @@ namespace MedicalManage.Service.His.Base
                     // FirstOrDefault on a dictionary returns a default KeyValuePair when no key
                     // matches. An unknown sex code therefore gives the default of the value type
                     // rather than throwing. For string values that default is null.
-                    output.PatientSex = Dictionary.sex.FirstOrDefault(s => s.Key == res.Sex).Value;
+                    output.PatientSex = Dictionary.sex.FirstOrDefault(s => s.Key == res.PatientSexID).Value;
                     output.PatientBirthday = res.Birthday;
                     output.PatientAge = res.PatientAge;
                     output.InDate = res.InDate;

@@ -463,7 +463,7 @@ namespace MedicalManage.Service.His.XXXX
                         temp.PatientName = item.PatientName;
                         // A sex code that is not in Dictionary.sex gives the default KeyValuePair,
                         // so PatientSex becomes null instead of throwing.
-                        temp.PatientSex = Dictionary.sex.FirstOrDefault(n => n.Key.Equals(item.PatientSex)).Value;
+                        temp.PatientSex = Dictionary.sex.FirstOrDefault(n => n.Key.Equals(item.PatientSexID)).Value;
                         temp.PatientAge = item.PatientAge;
                         temp.PatientID = item.PatientID;
                         temp.FeeType = item.FeeType;

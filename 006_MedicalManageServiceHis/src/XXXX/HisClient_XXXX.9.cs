@@ -199,7 +199,7 @@ namespace MedicalManage.Service.His.XXXX
                     // FirstOrDefault on a dictionary returns a default pair when no key matches.
                     // An unknown sex code therefore yields the default of the value type, for
                     // example null for strings, rather than throwing.
-                    outPut.PatientSex = Dictionary.sex.FirstOrDefault(x => x.Key == xmlbean.PatientSex).Value;
+                    outPut.PatientSex = Dictionary.sex.FirstOrDefault(x => x.Key == xmlbean.PatientSexID).Value;
                     outPut.PatientBirthday = xmlbean.Birthday;
                     outPut.PatientAge = xmlbean.PatientAge;
                     outPut.InDate = xmlbean.InDate;

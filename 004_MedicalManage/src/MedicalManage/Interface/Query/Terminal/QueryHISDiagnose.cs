@@ -9,5 +9,15 @@ namespace MedicalManage.Interface.Query.Terminal
     /// </summary>
     public class QueryHISDiagnose : Serialize
     {
+        private string _terminalCode;
+        /// <summary>
+        /// TerminalCode
+        /// </summary>
+        [QField(QFieldName = "terminalCode", QFieldCNName = "TerminalCode")]
+        public string TerminalCode
+        {
+            get { return _terminalCode; }
+            set { _terminalCode = value; }
+        }
     }
 }

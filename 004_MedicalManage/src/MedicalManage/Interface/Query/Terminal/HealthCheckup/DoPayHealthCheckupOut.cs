@@ -9,5 +9,15 @@ namespace MedicalManage.Interface.Query.Terminal.HealthCheckup
     /// </summary>
     public class DoPayHealthCheckupOut : ResultBase
     {
+        private string _checkUpSnCode;
+        /// <summary>
+        /// CheckUpSnCode
+        /// </summary>
+        [QField(QFieldName = "checkUpSnCode", QFieldCNName = "CheckUpSnCode")]
+        public string CheckUpSnCode
+        {
+            get { return _checkUpSnCode; }
+            set { _checkUpSnCode = value; }
+        }
     }
 }

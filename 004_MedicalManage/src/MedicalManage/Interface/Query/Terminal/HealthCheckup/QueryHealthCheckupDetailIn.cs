@@ -9,5 +9,26 @@ namespace MedicalManage.Interface.Query.Terminal.HealthCheckup
     /// </summary>
     public class QueryHealthCheckupDetailIn : Serialize
     {
+        private string _terminalCode;
+        /// <summary>
+        /// TerminalCode
+        /// </summary>
+        [QField(QFieldName = "terminalCode", QFieldCNName = "TerminalCode")]
+        public string TerminalCode
+        {
+            get { return _terminalCode; }
+            set { _terminalCode = value; }
+        }
+
+        private string _healthCheckUpCode;
+        /// <summary>
+        /// HealthCheckUpCode
+        /// </summary>
+        [QField(QFieldName = "healthCheckUpCode", QFieldCNName = "HealthCheckUpCode")]
+        public string HealthCheckUpCode
+        {
+            get { return _healthCheckUpCode; }
+            set { _healthCheckUpCode = value; }
+        }
     }
 }

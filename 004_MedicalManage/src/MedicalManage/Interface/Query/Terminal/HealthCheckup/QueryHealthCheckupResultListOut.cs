@@ -9,5 +9,14 @@ namespace MedicalManage.Interface.Query.Terminal.HealthCheckup
     /// </summary>
     public class QueryHealthCheckupResultListOut : ResultBase
     {
+        private List<QueryHealthCheckupResultInfo> _list = new List<QueryHealthCheckupResultInfo>();
+        /// <summary>
+        /// List
+        /// </summary>
+        public List<QueryHealthCheckupResultInfo> List
+        {
+            get { return _list; }
+            set { _list = value; }
+        }
     }
 }

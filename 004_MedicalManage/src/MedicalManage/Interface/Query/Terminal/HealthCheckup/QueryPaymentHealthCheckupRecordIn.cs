@@ -9,5 +9,26 @@ namespace MedicalManage.Interface.Query.Terminal.HealthCheckup
     /// </summary>
     public class QueryPaymentHealthCheckupRecordIn : Serialize
     {
+        private string _terminalCode;
+        /// <summary>
+        /// TerminalCode
+        /// </summary>
+        [QField(QFieldName = "terminalCode", QFieldCNName = "TerminalCode")]
+        public string TerminalCode
+        {
+            get { return _terminalCode; }
+            set { _terminalCode = value; }
+        }
+
+        private string _iDCardNO;
+        /// <summary>
+        /// IDCardNO
+        /// </summary>
+        [QField(QFieldName = "iDCardNO", QFieldCNName = "IDCardNO")]
+        public string IDCardNO
+        {
+            get { return _iDCardNO; }
+            set { _iDCardNO = value; }
+        }
     }
 }

@@ -9,5 +9,37 @@ namespace MedicalManage.Interface.Query.Terminal.Laboratory
     /// </summary>
     public class UpdateLaboratoryPrintStatusIn : Serialize
     {
+        private string _terminalCode;
+        /// <summary>
+        /// TerminalCode
+        /// </summary>
+        [QField(QFieldName = "terminalCode", QFieldCNName = "TerminalCode")]
+        public string TerminalCode
+        {
+            get { return _terminalCode; }
+            set { _terminalCode = value; }
+        }
+
+        private string _laboratoryNo;
+        /// <summary>
+        /// LaboratoryNo
+        /// </summary>
+        [QField(QFieldName = "laboratoryNo", QFieldCNName = "LaboratoryNo")]
+        public string LaboratoryNo
+        {
+            get { return _laboratoryNo; }
+            set { _laboratoryNo = value; }
+        }
+
+        private string _laboratoryItemClass;
+        /// <summary>
+        /// LaboratoryItemClass
+        /// </summary>
+        [QField(QFieldName = "laboratoryItemClass", QFieldCNName = "LaboratoryItemClass")]
+        public string LaboratoryItemClass
+        {
+            get { return _laboratoryItemClass; }
+            set { _laboratoryItemClass = value; }
+        }
     }
 }

@@ -9,5 +9,37 @@ namespace MedicalManage.Interface.Query.Terminal.Pay
     /// </summary>
     public class QueryPrePaymentCostIn : Serialize
     {
+        private string _terminalCode;
+        /// <summary>
+        /// TerminalCode
+        /// </summary>
+        [QField(QFieldName = "terminalCode", QFieldCNName = "TerminalCode")]
+        public string TerminalCode
+        {
+            get { return _terminalCode; }
+            set { _terminalCode = value; }
+        }
+
+        private string _regFlow;
+        /// <summary>
+        /// RegFlow
+        /// </summary>
+        [QField(QFieldName = "regFlow", QFieldCNName = "RegFlow")]
+        public string RegFlow
+        {
+            get { return _regFlow; }
+            set { _regFlow = value; }
+        }
+
+        private string _recipeNO;
+        /// <summary>
+        /// RecipeNO
+        /// </summary>
+        [QField(QFieldName = "recipeNO", QFieldCNName = "RecipeNO")]
+        public string RecipeNO
+        {
+            get { return _recipeNO; }
+            set { _recipeNO = value; }
+        }
     }
 }

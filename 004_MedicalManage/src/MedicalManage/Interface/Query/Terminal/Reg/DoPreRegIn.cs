@@ -18,7 +18,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         {
             // The setter can still replace list with null, so code that receives an instance from
             // elsewhere should not assume it is present.
-            list = new List<DoRegInItem>();
+            list = new List<global::DoRegInItem>();
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         /// 挂号输入信息列表
         /// </summary>
         [QField(QFieldName = "list", QFieldCNName = "挂号输入信息列表")]
-        public List<DoRegInItem> list { get; set; }
+        public List<global::DoRegInItem> list { get; set; }
 
         /// <summary>
         /// 医保信息

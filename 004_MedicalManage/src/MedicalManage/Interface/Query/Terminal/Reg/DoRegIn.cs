@@ -61,7 +61,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         /// 挂号输入信息列表
         /// </summary>
         [QField(QFieldCNName = "挂号输入信息列表", QFieldName = "list")]
-        public List<DoRegInItem> list { get; set; }
+        public List<global::DoRegInItem> list { get; set; }
 
         /// <summary>
         /// 交易有效性校验
@@ -304,7 +304,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         {
             // The setter is public, so a caller can still replace the list with null after
             // construction. Code that reads the list cannot count on it being set.
-            list = new List<DoRegInItem>();
+            list = new List<global::DoRegInItem>();
         }
 
     }

@@ -17,7 +17,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         {
             // Starts empty so callers can add items directly. A request with no items carries an
             // empty list, not null.
-            this.list = new List<DoRegInItem>();
+            this.list = new List<global::DoRegInItem>();
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         /// 挂号输入信息列表
         /// </summary>
         [QField(QFieldName = "list", QFieldCNName = "挂号输入信息列表")]
-        public List<DoRegInItem> list { get; set; }
+        public List<global::DoRegInItem> list { get; set; }
 
         /// <summary>
         /// 银行名称

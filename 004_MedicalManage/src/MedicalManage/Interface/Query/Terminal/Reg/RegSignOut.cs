@@ -9,5 +9,15 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
     /// </summary>
     public class RegSignOut : ResultBase
     {
+        private Item _item;
+        /// <summary>
+        /// item
+        /// </summary>
+        [QField(QFieldName = "item", QFieldCNName = "item")]
+        public Item item
+        {
+            get { return _item; }
+            set { _item = value; }
+        }
     }
 }

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace GetDiseaseInfo
+{
+    /// <summary>
+    /// HIS请求报文（根元素 Request，属性名即元素名）
+    /// </summary>
+    [XmlRoot("Request")]
+    public class Request
+    {
+        private string _TransCode;
+        /// <summary>
+        /// TransCode
+        /// </summary>
+        [XmlElement("TransCode")]
+        public string TransCode
+        {
+            get { return _TransCode; }
+            set { _TransCode = value; }
+        }
+
+        private string _PersonalNo;
+        /// <summary>
+        /// PersonalNo
+        /// </summary>
+        [XmlElement("PersonalNo")]
+        public string PersonalNo
+        {
+            get { return _PersonalNo; }
+            set { _PersonalNo = value; }
+        }
+
+        private string _DiseaseInfo;
+        /// <summary>
+        /// DiseaseInfo
+        /// </summary>
+        [XmlElement("DiseaseInfo")]
+        public string DiseaseInfo
+        {
+            get { return _DiseaseInfo; }
+            set { _DiseaseInfo = value; }
+        }
+
+        /// <summary>
+        /// 转为xml格式（无xml声明、无命名空间）
+        /// </summary>
+        public string beanToXml()
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(Request));
+            StringBuilder sb = new StringBuilder();
+            XmlWriterSettings settings = new XmlWriterSettings();
+            settings.Indent = true;
+            settings.OmitXmlDeclaration = true;
+            settings.Encoding = Encoding.UTF8;
+            XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+            ns.Add("", "");
+            using (XmlWriter writer = XmlWriter.Create(sb, settings))
+            {
+                serializer.Serialize(writer, this, ns);
+            }
+            return sb.ToString();
+        }
+    }
+}
