@@ -239,7 +239,7 @@ namespace MedicalManage.Interface.Service
             try
             {
                 //获取 SellerName
-                string sellerName = this.GetOrderSellerName(input.OutTradeNo, EnumQRPay.weChat_qrPay);
+                string sellerName = this.GetOrderSellerName(input.OutTradeNo, EnumQRPay.weixin);
 
                 WeChatConfig weChatConfig = WeChatConfig.WeChatConfigUpdate(sellerName);
                 ReverseOrderEntity _orderEntity = new ReverseOrderEntity();
@@ -323,7 +323,7 @@ namespace MedicalManage.Interface.Service
         /// <param name="outTradeNo">外部订单号</param>
         private EnumQRCodePayType GetQrCodePayType(EnumQRPay qrpay, string outTradeNo, string sellerName = null)
         {
-            EnumQRCodePayType type = EnumQRCodePayType.UnKnow;//支付类型 
+            EnumQRCodePayType type = EnumQRCodePayType.Other;//支付类型 
 
             string val = string.Empty;
             // With no order number, the pay type comes from the QR config. Otherwise it is read
@@ -339,45 +339,45 @@ namespace MedicalManage.Interface.Service
                 val = output.PayType;
             }
 
-            if (qrpay == EnumQRPay.aliPay_qrPay)
+            if (qrpay == EnumQRPay.alipay)
             {
                 if (val == "0")
                 {
-                    type = EnumQRCodePayType.AlipayWAP;
+                    type = EnumQRCodePayType.NeuNetwork;
                 }
                 else if (val == "1")
                 {
-                    type = EnumQRCodePayType.AlipayF2F;
+                    type = EnumQRCodePayType.NeuLocal;
                 }
             }
-            else if (qrpay == EnumQRPay.weChat_qrPay)
+            else if (qrpay == EnumQRPay.weixin)
             {
                 if (val == "0")
                 {
-                    type = EnumQRCodePayType.WeChatWAP;
+                    type = EnumQRCodePayType.NeuNetwork;
                 }
                 else if (val == "1")
                 {
-                    type = EnumQRCodePayType.WeChatF2F;
+                    type = EnumQRCodePayType.NeuLocal;
                 }
             }
-            else if (qrpay == EnumQRPay.feifan_qrPay)
-            { type = EnumQRCodePayType.FeifanWAP; }
-            else if (qrpay == EnumQRPay.unicon_qrPay)
+            else if (qrpay == EnumQRPay.feifan)
+            { type = EnumQRCodePayType.NeuLocal; }
+            else if (qrpay == EnumQRPay.chinaUnionPay)
             {
                 // UnionPay uses "9" for the CODE type and "1" for JSON. Any other value, including
                 // an empty one, leaves the type as UnKnow.
                 if (val == "9")
                 {
-                    type = EnumQRCodePayType.UniconCODE;
+                    type = EnumQRCodePayType.NeuLocal;
                 }
                 else if (val == "1")
                 {
-                    type = EnumQRCodePayType.UniconJSON;
+                    type = EnumQRCodePayType.NeuNetwork;
                 }
             }
             else
-            { type = EnumQRCodePayType.UnKnow; }
+            { type = EnumQRCodePayType.Other; }
             return type;
         }
 
@@ -398,15 +398,15 @@ namespace MedicalManage.Interface.Service
             {
                 qrPay = QrCodePayConfig.ConfigUpdate(sellerName);
             }
-            if (qrpay == EnumQRPay.aliPay_qrPay)
+            if (qrpay == EnumQRPay.alipay)
             {
                 val = qrPay.AlipayType;
             }
-            else if (qrpay == EnumQRPay.weChat_qrPay)
+            else if (qrpay == EnumQRPay.weixin)
             {
                 val = qrPay.WechatType;
             }
-            else if (qrpay == EnumQRPay.unicon_qrPay)
+            else if (qrpay == EnumQRPay.chinaUnionPay)
             {
                 val = qrPay.ChinaUnionPayType;
             }

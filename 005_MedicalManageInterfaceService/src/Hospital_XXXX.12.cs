@@ -10,7 +10,6 @@ using MedicalManage.Interface.BLL.Service;
 using MedicalManage.Interface.IService;
 using MedicalManage.Interface.Query;
 using MedicalManage.Interface.Query.Terminal.Common;
-using MedicalManage.Model.Core;
 using PayLib.Entity.NeuUnipay.Config;
 using PayLib.Entity.NeuUnipay.Entity;
 using PayLib.Entity.WeChat.Config;

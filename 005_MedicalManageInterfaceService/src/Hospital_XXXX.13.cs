@@ -3,17 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using MedicalManage.Common.Dep;
 using MedicalManage.Common.Http;
-using MedicalManage.Common.Json;
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Common.Xml;
 using MedicalManage.Constant;
 using MedicalManage.Interface.IService;
 using MedicalManage.Interface.Query;
 using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Interface.Service.Base;
-using MedicalManage.Model.Core;
 using MedicalManage.Interface.BLL.Service;
 using MedicalManage.Service.His;
 

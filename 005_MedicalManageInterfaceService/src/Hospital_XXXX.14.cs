@@ -10,15 +10,11 @@ using System.Web.UI.WebControls.WebParts;
 using MedicalManage.Interface.Query;
 using MedicalManage.Interface.Query.Terminal;
 using MedicalManage.Interface.Query.Terminal.Common;
-using MedicalManage.Interface.Query.Terminal.SelfHelp;
-using MedicalManage.Model.Core;
-using MedicalManage.Business.Core;
 using MedicalManage.Common;
 using MedicalManage.Common.Serialize;
 using MedicalManage.Constant;
 using MedicalManage.Interface.IService;
 using MedicalManage.Interface.Service.Base;
-using MedicalManage.sms.Interface;
 using MedicalManage.Interface.BLL.Service;
 using MedicalManage.Common.Log4Net;
 
@@ -28,9 +24,6 @@ using PayLib.Util.AliPayF2F;
 
 using MedicalManage.Interface.Query.CCB;
 using MedicalManage.Interface.Query.ICBC;
-using MedicalManage.Interface.Query.ABC;
-using MedicalManage.Interface.Query.PSBC;
-using MedicalManage.Interface.Query.ZMFT;
 
 namespace MedicalManage.Interface.Service
 {

@@ -31,7 +31,7 @@ namespace MedicalManage.Interface.Service
         {
             UploadExceptionDeviceOut ret = new UploadExceptionDeviceOut();
             NeuLogger.Debug(LogTypeConstant.LogTypeService + "$" + Address + "$SubmitExceptionDevice保存配件异常表 start");
-            NeuLogger.Debug("SubmitExceptionDevice " + Serialize.SerializerJson.ObjectToJson(input));
+            NeuLogger.Debug("SubmitExceptionDevice " + Common.Serialize.SerializerJson.ObjectToJson(input));
             try
             {
                 baseService.SaveExceptionDevice(input.TerminalCode, input.DeviceName, input.Reason, input.StartTime, input.EndTime, input.Status, input.Times, input.InspectionID);

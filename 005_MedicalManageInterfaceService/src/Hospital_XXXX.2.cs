@@ -19,7 +19,6 @@ using MedicalManage.Common;
 using PayLib.Util.AliPayF2F;
 using MedicalManage.Interface.Query.Online;
 using PayLib.Zalribex;
-using MedicalManage.Service.His.XXXX.Entity;
 using MedicalManage.Common.Serialize;
 using MedicalManage.Interface.Query;
 

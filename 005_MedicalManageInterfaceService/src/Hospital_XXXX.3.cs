@@ -8,25 +8,15 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using MedicalManage.Interface.Service.Base;
 using MedicalManage.Interface.IService;
-using MedicalManage.Interface.Query.Terminal.Dictionary;
-using MedicalManage.Interface.Query.Terminal.Pact;
-using MedicalManage.Interface.Query.Terminal.Reservation;
 using MedicalManage.Interface.Query;
 using MedicalManage.Constant;
 using MedicalManage.Interface.Query.Terminal.Card;
 using MedicalManage.Interface.Query.Terminal.System;
-using MedicalManage.Interface.Query.Terminal.Recipe;
 using MedicalManage.Service.His.XXXX;
 using MedicalManage.Interface.BLL.Service;
-using MedicalManage.Interface.Query.Terminal.Register;
-using MedicalManage.Interface.Query.Terminal.Report;
 using MedicalManage.Interface.Query.Terminal.Bill;
-using MedicalManage.Interface.Query.Terminal.Test;
-using MedicalManage.Interface.Query.Terminal.Service;
-using MedicalManage.Interface.Query.Terminal.Medicine;
 using MedicalManage.Interface.Query.Terminal.Common;
 using System.Data;
-using MedicalManage.Interface.Query.Terminal.RecipeSynthetical;
 using MedicalManage.Interface.Query.Online;
 using MedicalManage.Common.UserConvert;
 using MedicalManage.Common.Serialize;
@@ -117,38 +107,38 @@ namespace MedicalManage.Interface.Service
             //获取二维码交易方式
             EnumQRCodePayType realPayType = GetQrCodePayType(input.PayType);
             input.QRCodePayType = realPayType;
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
-                if (realPayType == EnumQRCodePayType.NeusoftUnipay)
+                if (realPayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderPreCreate(input);
                 }
-                else if (realPayType == EnumQRCodePayType.Local)
+                else if (realPayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalAlipayPreCreateProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.WeChat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
-                if (realPayType == EnumQRCodePayType.NeusoftUnipay)
+                if (realPayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderPreCreate(input);
                 }
-                else if (realPayType == EnumQRCodePayType.Local)
+                else if (realPayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalWeChatPreCreateProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.PayByFenfan)
+            else if (input.PayType == EnumQRPay.feifan)
             {
-                if (realPayType == EnumQRCodePayType.Local)
+                if (realPayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalFeiFanPreCreateProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.InsuranceQrCode)
+            else if (input.PayType == EnumQRPay.yibao)
             {
-                if (realPayType == EnumQRCodePayType.NeusoftUnipay)
+                if (realPayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderPreCreate(input);
                 }

@@ -13,40 +13,17 @@ using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Interface.Service.Base;
 using MedicalManage.Interface.BLL.Service;
-using MedicalManage.Interface.BLL.Common;
 using MedicalManage.Common.UserConvert;
 using MedicalManage.Interface.IService;
-using MedicalManage.Interface.BLL.Info;
 using MedicalManage.Service.His.XXXX;
 using MedicalManage.Business.Core;
 using MedicalManage.Common.Runtime;
-using MedicalManage.Interface.Query.Common;
 using MedicalManage.Common;
 using System.Web;
 namespace MedicalManage.Interface.Service
 {
     public partial class Hospital_XXXX : Hospital, IHospital_XXXX
     {
-        /// <summary>
-        /// Short alias for the base class service, used for the default-card update.
-        /// </summary>
-        BusinessService baseService
-        {
-            get
-            {
-                return base.service;
-            }
-        }
-        /// <summary>
-        /// Short alias for the base class HIS client, used to read the HIS time.
-        /// </summary>
-        HisClient_XXXX his
-        {
-            get
-            {
-                return base.client;
-            }
-        }
 
         /// <summary>
         /// 根据诊疗卡号查询患者信息-线上

@@ -1,9 +1,7 @@
 using MedicalManage.Common;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
-using MedicalManage.Factory.Query.Terminal.Common;
 using MedicalManage.Interface.BLL.Service;
-using MedicalManage.Interface.Hospital.Base;
 using MedicalManage.Interface.IService;
 using MedicalManage.Interface.IService.Base;
 using MedicalManage.Interface.Query.Terminal.Base;
@@ -11,10 +9,7 @@ using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Interface.Query.Terminal.Pay;
 using MedicalManage.Interface.Query.Terminal.Reg;
 using MedicalManage.Interface.Service.Base;
-using MedicalManage.Interface.WebService.Base;
-using MedicalManage.Model.Terminal.Common;
 using MedicalManage.Service.His.XXXX;
-using MedicalManage.Util.Glossary;
 using System;
 
 namespace MedicalManage.Interface.Service

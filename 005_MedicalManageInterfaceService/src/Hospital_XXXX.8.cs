@@ -20,7 +20,6 @@ using PayLib;
 using PayLib.Entity.AliPayF2F;
 using System.Reflection;
 using PayLib.Util.AliPayF2F;
-using MedicalManage.Interface.Query.Manager.Account;
 
 namespace MedicalManage.Interface.Service
 {

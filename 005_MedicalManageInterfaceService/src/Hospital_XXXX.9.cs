@@ -8,35 +8,8 @@ using MedicalManage.Common;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
 using MedicalManage.Interface.BLL.Service;
-using MedicalManage.Interface.Query.Query_B02;
-using MedicalManage.Interface.Query.Query_B03;
-using MedicalManage.Interface.Query.Query_C02;
-using MedicalManage.Interface.Query.Query_C03;
-using MedicalManage.Interface.Query.Query_C04;
-using MedicalManage.Interface.Query.Query_C05;
-using MedicalManage.Interface.Query.Query_C06;
-using MedicalManage.Interface.Query.Query_C07;
-using MedicalManage.Interface.Query.Query_C09;
-using MedicalManage.Interface.Query.Query_C17;
-using MedicalManage.Interface.Query.Query_C18;
-using MedicalManage.Interface.Query.Query_C19;
-using MedicalManage.Interface.Query.Query_C20;
-using MedicalManage.Interface.Query.Query_C21;
-using MedicalManage.Interface.Query.Query_C22;
-using MedicalManage.Interface.Query.Query_C23;
-using MedicalManage.Interface.Query.Query_C24;
-using MedicalManage.Interface.Query.Query_C25;
-using MedicalManage.Interface.Query.Query_C26;
-using MedicalManage.Interface.Query.Query_C27;
-using MedicalManage.Interface.Query.Query_C28;
-using MedicalManage.Interface.Query.Query_C29;
-using MedicalManage.Interface.Query.Query_C30;
-using MedicalManage.Interface.Query.Query_C31;
 using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Common;
-using MedicalManage.Interface.Query.Terminal.DomainMode;
-using MedicalManage.Interface.Query.Terminal.Treat;
-using MedicalManage.ServiceProxy;
 using Newtonsoft.Json.Linq;
 using PayLib;
 using PayLib.Entity.WeChat;
@@ -67,7 +40,7 @@ namespace MedicalManage.Interface.Service
             try
             {
                 //配置
-                var sellName = GetOrderSellerName(input.OutTradeNo, EnumQRPay.WechatScanA);
+                var sellName = GetOrderSellerName(input.OutTradeNo, EnumQRPay.weixin);
                 var config = WeChatConfig.WeChatConfigUpdate(sellName);
 
                 //查询
@@ -215,7 +188,7 @@ namespace MedicalManage.Interface.Service
             try
             {
                 //配置
-                var sellName = GetOrderSellerName(input.OutTradeNo, EnumQRPay.WechatScanA);
+                var sellName = GetOrderSellerName(input.OutTradeNo, EnumQRPay.weixin);
                 var config = WeChatConfig.WeChatConfigUpdate(sellName);
 
                 //退款
@@ -327,7 +300,7 @@ namespace MedicalManage.Interface.Service
             try
             {
                 //配置
-                var sellName = GetOrderSellerName(input.out_trade_no, EnumQRPay.WechatScanA);
+                var sellName = GetOrderSellerName(input.out_trade_no, EnumQRPay.weixin);
                 var config = WeChatConfig.WeChatConfigUpdate(sellName);
 
                 //查询
@@ -391,7 +364,7 @@ namespace MedicalManage.Interface.Service
             try
             {
                 //配置
-                var sellName = GetOrderSellerName(input.OutTradeNo, EnumQRPay.WechatScanA);
+                var sellName = GetOrderSellerName(input.OutTradeNo, EnumQRPay.weixin);
                 var config = WeChatConfig.WeChatConfigUpdate(sellName);
 
                 //关闭
@@ -459,7 +432,7 @@ namespace MedicalManage.Interface.Service
                                 {
                                     NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$WeChatCancelOrderRequest 取消订单   订单取消成功-订单已支付 - 进入退款流程");
                                     Thread.Sleep(3000);
-                                    var queryInformation = _baseService.QRPayOrderQuery(input.OutTradeNo, EnumQRPay.WechatScanA);
+                                    var queryInformation = _baseService.QRPayOrderQuery(input.OutTradeNo, EnumQRPay.weixin);
                                     string terminal = string.Empty;
                                     if (queryInformation != null)
                                     {

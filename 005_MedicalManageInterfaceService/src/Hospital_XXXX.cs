@@ -259,7 +259,7 @@ namespace MedicalManage.Interface.Service
             QueryPatientInfoIn input;
             input = new QueryPatientInfoIn();
             input.TerminalCode = terminalCode;
-            input.CardTypeID = stdCardTypeID.PIN.GetHashCode().ToString();//身份证类型
+            input.CardTypeID = stdCardTypeID.身份证.GetHashCode().ToString();//身份证类型
             input.CardNO = patientIDCardNo;
             input.PatientCardPassword = "";
 
@@ -303,7 +303,7 @@ namespace MedicalManage.Interface.Service
             QueryPatientInfoIn input;
             input = new QueryPatientInfoIn();
             input.TerminalCode = terminalCode;
-            input.CardTypeID = stdCardTypeID.PatientID.GetHashCode().ToString();
+            input.CardTypeID = stdCardTypeID.病人ID.GetHashCode().ToString();
             input.CardNO = patientNO;
             input.PatientCardPassword = "";
 

@@ -1,11 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
-using Common.Extension;
-using Common.MyException;
-using MedicalManage.common;
-using MedicalManage.Common.Config;
-using MedicalManage.Common.FileTransferLib;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Constant;
 using MedicalManage.Interface.BLL.Service;
@@ -14,7 +9,6 @@ using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Interface.Query.Terminal.HealthCard;
 using MedicalManage.Service.His.Base;
-using NetDataService.Exceptions;
 using MedicalManage.Interface.Query;
 
 namespace MedicalManage.Interface.Service.Base

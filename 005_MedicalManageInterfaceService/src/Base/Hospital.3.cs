@@ -1,30 +1,17 @@
 using System;
 using MedicalManage.Service.His.Base;
-using Service.Interface.Model.BusinessModel;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Common.Serialize;
-using MedicalManage.Model.Core.Other;
 using MedicalManage.Constant;
 using System.Web;
 using MedicalManage.Interface.Query.Terminal.Card;
-using MedicalManage.Interface.Query.Terminal.Patient;
 using MedicalManage.Interface.Query.Terminal.Reg;
 using MedicalManage.Interface.Query.Terminal.System;
-using MedicalManage.Interface.Query.Terminal.ChargeCost;
-using MedicalManage.Interface.Query.Terminal.Department;
-using MedicalManage.Interface.Query.Terminal.Report;
 using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Interface.Query.Terminal.Other;
-using MedicalManage.Service.His.Base.Common;
 using MedicalManage.Interface.Query.Terminal.Base;
-using PayLib.Common;
 using MedicalManage.Interface.Query.Terminal.HealthCard;
-using MedicalManage.Common.Helper;
-using MedicalManage.sms;
-using MedicalManage.Model.Core;
 using MedicalManage.Interface.BLL.Service;
-using PayLib.Common.Zalribex;
-using MedicalManage.interfaces.PayLib;
 
 namespace MedicalManage.Interface.Service.Base
 {
@@ -259,7 +246,7 @@ namespace MedicalManage.Interface.Service.Base
             input.TerminalCode = terminalCode;
             // The card type sent to HIS is the numeric value of the enum member, as text.
             // Reordering or renumbering stdCardTypeID changes what HIS receives.
-            input.CardTypeID = stdCardTypeID.本人就诊卡.GetHashCode().ToString();
+            input.CardTypeID = stdCardTypeID.诊疗卡.GetHashCode().ToString();
             input.CardNO = cardNo;
             // These lookups always send an empty card password.
             input.PatientCardPassword = "";
@@ -331,7 +318,7 @@ namespace MedicalManage.Interface.Service.Base
             input.TerminalCode = terminalCode;
             // The lookup uses the patient-number type, so CardNO carries the hospital patient
             // number.
-            input.CardTypeID = stdCardTypeID.患者编号.GetHashCode().ToString();
+            input.CardTypeID = stdCardTypeID.病人ID.GetHashCode().ToString();
             input.CardNO = patientNO;
             input.PatientCardPassword = "";
             try

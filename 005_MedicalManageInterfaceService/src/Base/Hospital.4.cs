@@ -8,7 +8,6 @@ using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Interface.Query.Terminal.Pay;
 using MedicalManage.Interface.Query.Terminal.Reg;
-using MedicalManage.Model.Core.Model;
 
 namespace MedicalManage.Interface.Service.Base {
     public partial class Hospital : IHospital {

@@ -31,7 +31,7 @@ namespace MedicalManage.Interface.Service.Base
             try
             {
                 string name = "";
-                if (baseService.ParseKey(input.Key, ref name) == false)
+                if (baseService.ParseKey(input.Key, out name) == false)
                 {
                     if (string.IsNullOrEmpty(name))
                     {

@@ -9,16 +9,6 @@ using MedicalManage.Interface.Query.Terminal.Base;
 using MedicalManage.Interface.Query.Terminal.Common;
 using MedicalManage.Interface.Query.Terminal.Reg;
 using MedicalManage.Service.His.HisServiceFake;
-using hisQueryPrePayRecordIn = MedicalManage.Service.His.HisServiceBean.QueryPrePayRecord.In;
-using hisQueryPrePayRecordOut = MedicalManage.Service.His.HisServiceBean.QueryPrePayRecord.Out;
-using hisQueryRegScheduleIn = MedicalManage.Service.His.HisServiceBean.QueryRegSchedul.In;
-using hisQueryRegScheduleOut = MedicalManage.Service.His.HisServiceBean.QueryRegSchedul.OutByLormeTor;
-using hisQueryDepartmentListIn = MedicalManage.Service.His.HisServiceBean.QueryRegDepartmentList.In;
-using hisQueryDepartmentLevelOneListOut = MedicalManage.Service.His.HisServiceBean.QueryRegDepartmentList.DepartmentLevelOneOut;
-using hisQueryDepartmentLevelTwoListOut = MedicalManage.Service.His.HisServiceBean.QueryRegDepartmentList.DepartmentLevelTwoOut;
-using hisQueryRegTypeIn = MedicalManage.Service.His.HisServiceBean.QueryRegType.In;
-using hisQueryRegTypeOut = MedicalManage.Service.His.HisServiceBean.QueryRegType.Out;
-using hisQueryDepartmentLevelTwoListIn = MedicalManage.Service.His.HisServiceBean.QueryRegDepartmentList.In;
 
 namespace MedicalManage.Service.His.Base
 {

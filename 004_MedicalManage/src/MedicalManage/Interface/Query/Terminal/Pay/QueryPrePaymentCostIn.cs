@@ -31,12 +31,11 @@ namespace MedicalManage.Interface.Query.Terminal.Pay
             set { _regFlow = value; }
         }
 
-        private string _recipeNO;
+        private List<string> _recipeNO = new List<string>();
         /// <summary>
         /// RecipeNO
         /// </summary>
-        [QField(QFieldName = "recipeNO", QFieldCNName = "RecipeNO")]
-        public string RecipeNO
+        public List<string> RecipeNO
         {
             get { return _recipeNO; }
             set { _recipeNO = value; }

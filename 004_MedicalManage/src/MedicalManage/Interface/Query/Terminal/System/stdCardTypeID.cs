@@ -49,6 +49,34 @@ namespace MedicalManage.Interface.Query.Terminal.System
 		/// 指纹识别 is the highest value, 23. A number from 9 to 21 cast to this enum names no member,
 		/// and ToString returns it as digits.
 		/// </summary>
-		指纹识别 = 23
+		指纹识别 = 23,
+		/// <summary>
+		/// 医保卡（自助机类型 0）。以下七种是 HisClient_XXXX.ConvertCardType 用的卡类型，按上面的约定追加在末尾
+		/// </summary>
+		MedicareCard = 24,
+		/// <summary>
+		/// 市民卡（自助机类型 1、8）
+		/// </summary>
+		CityCard = 25,
+		/// <summary>
+		/// 虚拟卡（自助机类型 2）
+		/// </summary>
+		VirtualCard = 26,
+		/// <summary>
+		/// 省医保卡（自助机类型 3、7）
+		/// </summary>
+		ProvinceCard = 27,
+		/// <summary>
+		/// 体检卡（自助机类型 4）
+		/// </summary>
+		CheupCard = 28,
+		/// <summary>
+		/// 健康卡（自助机类型 5）
+		/// </summary>
+		HealthCard = 29,
+		/// <summary>
+		/// JL卡（自助机类型 9）
+		/// </summary>
+		JLCard = 30
 	}
 }

@@ -1,0 +1,54 @@
+using MedicalManage.Common;
+
+namespace MedicalManage.Interface.Query.Terminal.Common
+{
+    /// <summary>
+    /// 扫码支付订单查询输出类
+    /// </summary>
+    public class QRPayOrderQueryOutput : ResultBase
+    {
+        private string v_TradeNo;
+        /// <summary>
+        /// 交易号
+        /// </summary>
+        [QField(QFieldName = "TradeNo", QFieldCNName = "交易号")]
+        public string TradeNo
+        {
+            get { return v_TradeNo; }
+            set { v_TradeNo = value; }
+        }
+
+        private string v_TotalAmount;
+        /// <summary>
+        /// 订单金额
+        /// </summary>
+        [QField(QFieldName = "TotalAmount", QFieldCNName = "订单金额")]
+        public string TotalAmount
+        {
+            get { return v_TotalAmount; }
+            set { v_TotalAmount = value; }
+        }
+
+        private string v_PaymentAmount;
+        /// <summary>
+        /// 实付金额
+        /// </summary>
+        [QField(QFieldName = "PaymentAmount", QFieldCNName = "实付金额")]
+        public string PaymentAmount
+        {
+            get { return v_PaymentAmount; }
+            set { v_PaymentAmount = value; }
+        }
+
+        private string v_RefundAmount;
+        /// <summary>
+        /// 已退款金额
+        /// </summary>
+        [QField(QFieldName = "RefundAmount", QFieldCNName = "已退款金额")]
+        public string RefundAmount
+        {
+            get { return v_RefundAmount; }
+            set { v_RefundAmount = value; }
+        }
+    }
+}
