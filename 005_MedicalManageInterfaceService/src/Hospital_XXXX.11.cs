@@ -46,7 +46,7 @@ namespace MedicalManage.Interface.Service
             // The trade type recorded when the order was created decides between reverse and
             // cancel. If no order is stored, neither call is made, and the null check below
             // returns Result "-1".
-            var tempOrder = _baseService.QRPayOrderQuery(input.OutTradeNo,EnumQRPay.WeChat);
+            var tempOrder = _baseService.QRPayOrderQuery(input.OutTradeNo,EnumQRPay.weixin);
             if(tempOrder!=null)
             {
                 if (!string.IsNullOrEmpty(tempOrder.TradeType))
@@ -401,7 +401,7 @@ namespace MedicalManage.Interface.Service
                 input.Body = input.Subject;
             }
             //支付宝
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 if (input.FacePay)
                 {
@@ -433,7 +433,7 @@ namespace MedicalManage.Interface.Service
                     output = LocalAlipayBarCodePayRequestProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.WeChat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -488,7 +488,7 @@ namespace MedicalManage.Interface.Service
             var terminalCodePayType = GetQrCodePayType(input.PayType, (string)null);
             input.QRCodePayType = terminalCodePayType;
             //支付宝
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -500,7 +500,7 @@ namespace MedicalManage.Interface.Service
                     output = LocalAlipayPreCreateProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.WeChat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -512,7 +512,7 @@ namespace MedicalManage.Interface.Service
                     output = LocalWeChatPreCreateProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.Feifan)
+            else if (input.PayType == EnumQRPay.feifan)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Local)
@@ -549,7 +549,7 @@ namespace MedicalManage.Interface.Service
             var terminalCodePayType = GetQrCodePayType(input.PayType, input.OutTradeNo, (string)null);
             // This default is returned for Feifan, and for any pay type or route with no handler.
             var output = new QRPayCancelOutput { Result = "-1", OutTradeNo = input.OutTradeNo };
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -561,12 +561,12 @@ namespace MedicalManage.Interface.Service
                     output = LocalAliapyCancelProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.WeChat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
                 {
-                    var temOut = _baseService.QRPayOrderQuery(input.OutTradeNo, EnumQRPay.WeChat);
+                    var temOut = _baseService.QRPayOrderQuery(input.OutTradeNo, EnumQRPay.weixin);
                     // When the order is not found in local storage, output keeps its default of
                     // Result "-1" with the caller's OutTradeNo, and no platform call is made.
                     if (temOut != null)
@@ -596,7 +596,7 @@ namespace MedicalManage.Interface.Service
                     output = LocalWeChatCancelProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.Feifan)
+            else if (input.PayType == EnumQRPay.feifan)
             {
                 
             }
@@ -637,7 +637,7 @@ namespace MedicalManage.Interface.Service
             {
                 return output;
             }
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -649,7 +649,7 @@ namespace MedicalManage.Interface.Service
                     output = LocalAlipayQueryProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.WeChat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -661,7 +661,7 @@ namespace MedicalManage.Interface.Service
                     output = LocalWeChatQueryProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.Feifan)
+            else if (input.PayType == EnumQRPay.feifan)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Local)
@@ -706,7 +706,7 @@ namespace MedicalManage.Interface.Service
                 string tmpOutRequestNo = GenerateSN().ReturnValue.ToString();
                 input.OutRequestNo = tmpOutRequestNo;
             }
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -716,7 +716,7 @@ namespace MedicalManage.Interface.Service
                 // Any Alipay route other than the platform route goes to the local Alipay link.
                 return LocalAliapyRefundProxy(input);
             }
-            if (input.PayType == EnumQRPay.WeChat)
+            if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
                 if (terminalCodePayType == EnumQRCodePayType.Neusoft)
@@ -726,7 +726,7 @@ namespace MedicalManage.Interface.Service
                 // Any WeChat route other than the platform route goes to the local WeChat link.
                 return LocalWeChatRefundProxy(input);
             }
-            if (input.PayType == EnumQRPay.Feifan)
+            if (input.PayType == EnumQRPay.feifan)
             {
                 // Feifan refunds return null rather than a failure object, so callers have to
                 // check for null.

@@ -54,11 +54,11 @@ namespace MedicalManage.Interface.Service
                 return result;
             }
 
-            if (input.PayType == EnumQRPay.Alipay || input.PayType == EnumQRPay.Wechat || input.PayType == EnumQRPay.NeusoftUnipay)
+            if (input.PayType == EnumQRPay.alipay || input.PayType == EnumQRPay.weixin || input.PayType == EnumQRPay.NeusoftUnipay)
             {
                 result = _baseService.QRPayOrderQuery(input.OutTradeNo, input.PayType);
             }
-            else if (input.PayType == EnumQRPay.Feifan)
+            else if (input.PayType == EnumQRPay.feifan)
             {
                 // Feifan orders are read from data derived from the out-trade number instead of
                 // the base service. PaymentAmount is filled with the total amount, and Result is
@@ -97,7 +97,7 @@ namespace MedicalManage.Interface.Service
             if (qrCodePayType == EnumQRCodePayType.Native)
             {
                 int ret = 0;
-                if (input.PayType == EnumQRPay.Alipay)
+                if (input.PayType == EnumQRPay.alipay)
                 {
                     ret = GetAlipayBill(input.BillDate);
 
@@ -108,7 +108,7 @@ namespace MedicalManage.Interface.Service
                         result.Result = "0";
                     }
                 }
-                else if (input.PayType == EnumQRPay.Wechat)
+                else if (input.PayType == EnumQRPay.weixin)
                 {
                     ret = GetWeChatBill(input.BillDate);
 
@@ -162,7 +162,7 @@ namespace MedicalManage.Interface.Service
 
             if (qrCodePayType == EnumQRCodePayType.Native)
             {
-                if (input.PayType == EnumQRPay.Alipay)
+                if (input.PayType == EnumQRPay.alipay)
                 {
                     // One bill item is produced per configured Alipay seller. When none are
                     // configured, a single item with a null SellerName is produced instead.
@@ -182,7 +182,7 @@ namespace MedicalManage.Interface.Service
                         listItems.Add(new QRPayDownloadBillItem { SellerName = null, BillDate = input.BillDate, Data = aliBill });
                     }
                 }
-                else if (input.PayType == EnumQRPay.Wechat)
+                else if (input.PayType == EnumQRPay.weixin)
                 {
                     var sellers = WeChatConfig.GetSellerNames();
                     if (sellers != null && sellers.Count > 0)
@@ -285,7 +285,7 @@ namespace MedicalManage.Interface.Service
                 return result;
             }
 
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
@@ -298,7 +298,7 @@ namespace MedicalManage.Interface.Service
                     result = LocalAliapyRefundQueryProxy(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.Wechat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
@@ -469,7 +469,7 @@ namespace MedicalManage.Interface.Service
                             TotalAmount = aliPayF2FInfo.total_amount,
                             PayDate = aliPayF2FInfo.receive_time,
                             Subject = aliPayF2FInfo.subject,
-                            PayType = EnumQRPay.Alipay
+                            PayType = EnumQRPay.alipay
                         });
                     }
                 }
@@ -486,7 +486,7 @@ namespace MedicalManage.Interface.Service
                             TotalAmount = aliPayF2FInfo.TotalFee,
                             PayDate = aliPayF2FInfo.PayDate,
                             Subject = aliPayF2FInfo.Body,
-                            PayType = EnumQRPay.Wechat
+                            PayType = EnumQRPay.weixin
                         });
                     }
                 }
@@ -766,14 +766,14 @@ namespace MedicalManage.Interface.Service
             // returns the "-1" default.
             var qrCodePayType = GetQrCodePayType(input.PayType);
             input.QRCodePayType = qrCodePayType;
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
                     result = NeusoftUnipayFacePrePayStar_Windows(input);
                 }
             }
-            else if (input.PayType == EnumQRPay.Wechat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
@@ -800,17 +800,17 @@ namespace MedicalManage.Interface.Service
             var result = new QRFacePayStartOutput { Result = "-1" };
             var qrCodePayType = GetQrCodePayType(input.PayType);
             input.QRCodePayType = qrCodePayType;
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
                     // For Alipay reverse-scan, the device type picks the Android or Windows flow.
                     // Any other device value leaves Result at "-1".
-                    if (input.DeviceType == EnumFacePayDevice.Android)
+                    if (input.DeviceType == EnumFacePayDevice.android)
                     {
                         result = NeusoftUnipayFacePayStar_Android(input);
                     }
-                    else if (input.DeviceType == EnumFacePayDevice.Windows)
+                    else if (input.DeviceType == EnumFacePayDevice.windows)
                     {
                         result = NeusoftUnipayFacePayStar_Windows(input);
                     }
@@ -819,7 +819,7 @@ namespace MedicalManage.Interface.Service
                 {
                 }
             }
-            else if (input.PayType == EnumQRPay.Wechat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
@@ -847,7 +847,7 @@ namespace MedicalManage.Interface.Service
         {
             var qrCodePayType = GetQrCodePayType(input.PayType);
             input.QRCodePayType = qrCodePayType;
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
@@ -859,7 +859,7 @@ namespace MedicalManage.Interface.Service
                 {
                 }
             }
-            else if (input.PayType == EnumQRPay.Wechat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
@@ -885,7 +885,7 @@ namespace MedicalManage.Interface.Service
         {
             var qrCodePayType = GetQrCodePayType(input.PayType);
             input.QRCodePayType = qrCodePayType;
-            if (input.PayType == EnumQRPay.Alipay)
+            if (input.PayType == EnumQRPay.alipay)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {
@@ -897,7 +897,7 @@ namespace MedicalManage.Interface.Service
                 {
                 }
             }
-            else if (input.PayType == EnumQRPay.Wechat)
+            else if (input.PayType == EnumQRPay.weixin)
             {
                 if (qrCodePayType == EnumQRCodePayType.ReverseScan)
                 {

@@ -131,9 +131,9 @@ namespace MedicalManage.Interface.Service
             // and configuration. This happens outside the try block, so the terminal must have at
             // least 5 characters and the store id at least 3. Otherwise Substring throws to the
             // caller. When the order is not found, both values keep the values set above.
-            if (input.PayType == EnumQRPay.CHINAUNIPAY)
+            if (input.PayType == EnumQRPay.chinaUnionPay)
             {
-                var order = _baseService.QRPayOrderQuery(input.OutTradeNo, EnumQRPay.CHINAUNIPAY);
+                var order = _baseService.QRPayOrderQuery(input.OutTradeNo, EnumQRPay.chinaUnionPay);
 
                 if (order != null)
                 {
@@ -560,7 +560,7 @@ namespace MedicalManage.Interface.Service
                         {
                             output.Result = "0";
 
-                            if (input.PayType == EnumQRPay.ALiPay)
+                            if (input.PayType == EnumQRPay.alipay)
                             {
                                 var billPath = "";
                                 var downPath = response.billDataAddress;
@@ -580,7 +580,7 @@ namespace MedicalManage.Interface.Service
                                 }
 
                             }
-                            else if (input.PayType == EnumQRPay.WECHAT)
+                            else if (input.PayType == EnumQRPay.weixin)
                             {
                                 var path = _baseService.GetWeChatBillSavePath();
                                 // WeChat bill content comes inline in the response. It is written
@@ -590,7 +590,7 @@ namespace MedicalManage.Interface.Service
                                 SaveBill(billPath, response.billData);
                                 SaveWeChatBill(input.BillDate, sellerName, billPath);
                             }
-                            else if (input.PayType == EnumQRPay.CHINAUNIPAY)
+                            else if (input.PayType == EnumQRPay.chinaUnionPay)
                             {
                                 var path = _baseService.GetChinaUnipayBillSavePath();
                                 // Bill content comes inline and is saved under the file name the

@@ -349,7 +349,7 @@ namespace MedicalManage.Interface.Service
                     var faceList = baseService.GetpersonIdByTel(telNo);
                     if (faceList != null && faceList.Count > 0)
                     {
-                        GetPersonfileInfoOut outPut = faceList.Where<GetPersonfileInfoOut>(w => string.IsNullOrEmpty(w.FacePicBase64) == false).FirstOrDefault();
+                        GetPersonfileInfoOut outPut = faceList.Where<GetPersonfileInfoOut>(w => string.IsNullOrEmpty(w.PicBase64) == false).FirstOrDefault();
 
                         if (outPut != null)
                         {

@@ -79,7 +79,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 PatientID = _patientid,
                 Operation = _operation,
                 SellerName =_sellerName,
-                PayType = EnumQRPay.Ali
+                PayType = EnumQRPay.alipay
             };
             #region 日志
             NeuLogger.Info("支付宝条码支付接口入参：" + NewTownJsonHelper.Serialize(qrbfi));
@@ -140,7 +140,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 PatientID = _patientid,
                 Operation = _operation,
                 SellerName =_sellerName,
-                PayType = EnumQRPay.CUP
+                PayType = EnumQRPay.chinaUnionPay
             };
             #region 日志
             NeuLogger.Info(qrbfi.ToString());
@@ -201,7 +201,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 PatientID = _patientid,
                 Operation = _operation,
                 SellerName =_sellerName,
-                PayType = EnumQRPay.Wechat
+                PayType = EnumQRPay.weixin
             };
             #region 日志
             NeuLogger.Info(qrbfi.ToString());
@@ -236,19 +236,19 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 if (payType.ToLower().Trim() == "zfb")
                 {
                     qrpayquery.OutTradeNo = outTradeNo;
-                    qrpayquery.PayType = EnumQRPay.Ali;
+                    qrpayquery.PayType = EnumQRPay.alipay;
                     output = new PayLogic().OrderQueryRequest(qrpayquery);
                 }
                 else if (payType.ToLower().Trim() == "wx")
                 {
                     qrpayquery.OutTradeNo = outTradeNo;
-                    qrpayquery.PayType = EnumQRPay.Wechat;
+                    qrpayquery.PayType = EnumQRPay.weixin;
                     output = new PayLogic().OrderQueryRequest(qrpayquery);
                 }
                 else if (payType.ToLower().Trim() == "yl")
                 {
                     qrpayquery.OutTradeNo = outTradeNo;
-                    qrpayquery.PayType = EnumQRPay.CUP;
+                    qrpayquery.PayType = EnumQRPay.chinaUnionPay;
                     output = new PayLogic().OrderQueryRequest(qrpayquery);
                 }
             }
@@ -276,19 +276,19 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 if (payType.ToLower().Trim() == "zfb")
                 {
                     qrpayqcancel.OutTradeNo = outTradeNo;
-                    qrpayqcancel.PayType = EnumQRPay.Ali;
+                    qrpayqcancel.PayType = EnumQRPay.alipay;
                     output = new PayLogic().OrderCancelRequest(qrpayqcancel);
                 }
                 else if (payType.ToLower().Trim() == "wx")
                 {
                     qrpayqcancel.OutTradeNo = outTradeNo;
-                    qrpayqcancel.PayType = EnumQRPay.Wechat;
+                    qrpayqcancel.PayType = EnumQRPay.weixin;
                     output = new PayLogic().OrderCancelRequest(qrpayqcancel);
                 }
                 else if (payType.ToLower() == "yl")
                 {
                     qrpayqcancel.OutTradeNo = outTradeNo;
-                    qrpayqcancel.PayType = EnumQRPay.CUP;
+                    qrpayqcancel.PayType = EnumQRPay.chinaUnionPay;
                     output = new PayLogic().OrderCancelRequest(qrpayqcancel);
                 }
 

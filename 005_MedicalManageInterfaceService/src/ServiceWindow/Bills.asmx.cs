@@ -56,21 +56,21 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                         #region 日志
                         NeuLogger.Info(string.Format("第三方调用账单下载接口  进入支付宝账单下载"));
                         #endregion
-                        qrpaybill.PayType = EnumQRPay.Ali;
+                        qrpaybill.PayType = EnumQRPay.alipay;
                     }
                     else if (payType.ToLower() == "wx")
                     {
                         #region 日志
                         NeuLogger.Info(string.Format("第三方调用账单下载接口  进入微信账单下载"));
                         #endregion
-                        qrpaybill.PayType = EnumQRPay.Wechat;
+                        qrpaybill.PayType = EnumQRPay.weixin;
                     }
                     else if (payType.ToLower() == "yl")
                     {
                         #region 日志
                         NeuLogger.Info(string.Format("第三方调用账单下载接口  进入银联账单下载"));
                         #endregion
-                        qrpaybill.PayType = EnumQRPay.CUP;
+                        qrpaybill.PayType = EnumQRPay.chinaUnionPay;
                     }
 
                    str= new BillDownloadLogic().GetQRPayBill(qrpaybill);

@@ -63,11 +63,11 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 try
                 {
                     string payTypeStr = string.Empty;
-                    if (input.PayType == EnumQRPay.ALIPAY)
+                    if (input.PayType == EnumQRPay.alipay)
                     {
                         payTypeStr = "支付宝";
                     }
-                    else if (input.PayType == EnumQRPay.WECHAT)
+                    else if (input.PayType == EnumQRPay.weixin)
                     {
                         payTypeStr = "微信";
                     }

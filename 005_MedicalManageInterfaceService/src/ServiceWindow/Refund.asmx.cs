@@ -81,22 +81,22 @@ namespace MedicalManage.Interface.Service.ServiceWindow
             else if (payType.ToLower() == "zfb")
             {
                 NeuLogger.Info(string.Format("第三方调用退费接口  进入支付宝退费"));
-                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.Alipay, terminal);
+                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.alipay, terminal);
             }
             else if (payType.ToLower() == "wx")
             {
                 NeuLogger.Info(string.Format("第三方调用退费接口  进入微信退费"));
-                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.WeChat, terminal);
+                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.weixin, terminal);
             }
             else if (payType.ToLower() == "ff")
             {
                 NeuLogger.Info(string.Format("第三方调用退费接口  进入微信退费"));
-                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.Feifan, terminal);
+                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.feifan, terminal);
             }
             else if (payType.ToLower() == "yl")
             {
                 NeuLogger.Info(string.Format("第三方调用退费接口  进入银联扫码支付退费"));
-                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.UnionPay, terminal);
+                return QrPayRefundFee(outTradeNo, refundFee, refundReason, requestNo, EnumQRPay.chinaUnionPay, terminal);
             }
             else if (payType.ToLower() == "wxyb")
             {
@@ -166,25 +166,25 @@ namespace MedicalManage.Interface.Service.ServiceWindow
             bool bLoop = false;
             while (true)
             {
-                if (PayType == EnumQRPay.Alipay)
+                if (PayType == EnumQRPay.alipay)
                 {
                     logic.GetAlipayOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
-                else if (PayType == EnumQRPay.WeChat)
+                else if (PayType == EnumQRPay.weixin)
                 {
                     logic.GetWeChatOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
-                else if (PayType == EnumQRPay.Feifan)
+                else if (PayType == EnumQRPay.feifan)
                 {
                     logic.GetFeifanOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
-                else if (PayType == EnumQRPay.UnionPay)
+                else if (PayType == EnumQRPay.chinaUnionPay)
                 {
                     logic.GetUnipayOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
                 NeuLogger.Info(string.Format("查询原始订单结束 结果 tradeNo:{0} totalFee:{1} totalRefund{2} ", tradeNo, totalFee, totalRefund));
 
-                if (!string.IsNullOrEmpty(tradeNo) || PayType == EnumQRPay.UnionPay)
+                if (!string.IsNullOrEmpty(tradeNo) || PayType == EnumQRPay.chinaUnionPay)
                 {
                     break;
                 }
@@ -215,7 +215,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
 
             }
 
-            if (string.IsNullOrEmpty(tradeNo) && PayType != EnumQRPay.UnionPay)
+            if (string.IsNullOrEmpty(tradeNo) && PayType != EnumQRPay.chinaUnionPay)
             {
                 strReturnMsg = "订单交易号未找到";
                 strResult = "-11";
@@ -360,22 +360,22 @@ namespace MedicalManage.Interface.Service.ServiceWindow
             else if (payType.ToLower() == "zfb")
             {
                 NeuLogger.Info(string.Format("第三方调用退费查询接口  进入支付宝退费"));
-                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.Alipay);
+                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.alipay);
             }
             else if (payType.ToLower() == "wx")
             {
                 NeuLogger.Info(string.Format("第三方调用退费查询接口  进入微信退费"));
-                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.WeChat);
+                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.weixin);
             }
             else if (payType.ToLower() == "ff")
             {
                 NeuLogger.Info(string.Format("第三方调用退费查询接口  进入飞凡退费"));
-                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.Feifan);
+                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.feifan);
             }
             else if (payType.ToLower() == "yl")
             {
                 NeuLogger.Info(string.Format("第三方调用退费接口  进入银联扫码支付退费"));
-                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.UnionPay);
+                output = QrPayRefundQuery(outTradeNo, requestNo, EnumQRPay.chinaUnionPay);
             }
             NeuLogger.Info(string.Format("第三方调用退费接口  无法判断退费类别，直接返回 null"));
 
@@ -417,25 +417,25 @@ namespace MedicalManage.Interface.Service.ServiceWindow
             bool bLoop = false;
             while (true)
             {
-                if (PayType == EnumQRPay.Alipay)
+                if (PayType == EnumQRPay.alipay)
                 {
                     logic.GetAlipayOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
-                else if (PayType == EnumQRPay.WeChat)
+                else if (PayType == EnumQRPay.weixin)
                 {
                     logic.GetWeChatOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
-                else if (PayType == EnumQRPay.Feifan)
+                else if (PayType == EnumQRPay.feifan)
                 {
                     logic.GetFeifanOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
-                else if (PayType == EnumQRPay.UnionPay)
+                else if (PayType == EnumQRPay.chinaUnionPay)
                 {
                     logic.GetUnipayOrderInfoFromOutTradeNo(outTradeNo, out tradeNo, out totalFee, out totalRefund);
                 }
                 NeuLogger.Info(string.Format("查询原始订单结束 结果 tradeNo:{0} totalFee:{1} totalRefund{2} ", tradeNo, totalFee, totalRefund));
 
-                if (!string.IsNullOrEmpty(tradeNo) || PayType == EnumQRPay.UnionPay)
+                if (!string.IsNullOrEmpty(tradeNo) || PayType == EnumQRPay.chinaUnionPay)
                 {
                     break;
                 }
@@ -466,7 +466,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
 
             }
 
-            if (string.IsNullOrEmpty(tradeNo) && PayType != EnumQRPay.UnionPay)
+            if (string.IsNullOrEmpty(tradeNo) && PayType != EnumQRPay.chinaUnionPay)
             {
                 strReturnMsg = "订单交易号未找到";
                 strResult = "-11";

@@ -32,7 +32,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 }
 
                 NeuLogger.Info("调用前置输入 参数：" + outTradeNo);
-                QRPayOrderQueryOutput orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.WECHAT_FF, outTradeNo);
+                QRPayOrderQueryOutput orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.feifan, outTradeNo);
                 NeuLogger.Info("调用前置返回 参数：" + orderInfo);
                 if (orderInfo != null)
                 {
@@ -68,7 +68,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 }
 
                 NeuLogger.Info("调用前置输入 参数："+outTradeNo);
-                QRPayOrderQueryOutput orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.ALIPAY, outTradeNo);
+                QRPayOrderQueryOutput orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.alipay, outTradeNo);
                 NeuLogger.Info("调用前置返回 参数：" + orderInfo);
                 if (orderInfo != null)
                 {
@@ -105,7 +105,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 }
 
                 NeuLogger.Info("调用前置输入 参数：" + outTradeNo);
-               QRPayOrderQueryOutput  orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.WECHAT, outTradeNo);
+               QRPayOrderQueryOutput  orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.weixin, outTradeNo);
                 NeuLogger.Info("调用前置返回 参数：" + orderInfo);
                 if (orderInfo != null)
                 {
@@ -142,7 +142,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 }
 
                 NeuLogger.Info("调用前置输入 参数：" + outTradeNo); 
-                QRPayOrderQueryOutput orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.UNIPAY, outTradeNo);
+                QRPayOrderQueryOutput orderInfo = GetOrderInfoFromOutTradeNo(EnumQRPay.chinaUnionPay, outTradeNo);
                 NeuLogger.Info("调用前置返回 参数：" + orderInfo);
                 if (orderInfo != null)
                 {

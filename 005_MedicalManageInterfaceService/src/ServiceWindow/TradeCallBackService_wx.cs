@@ -34,8 +34,8 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                {
                    TradeCallBackLogic logic = new TradeCallBackLogic();
 
-                   logic.CancelTrans(outTradeNo, EnumQRPay.Alipay);
-                   logic.ProcessTradeNotify(outTradeNo, EnumQRPay.WeChat); 
+                   logic.CancelTrans(outTradeNo, EnumQRPay.alipay);
+                   logic.ProcessTradeNotify(outTradeNo, EnumQRPay.weixin); 
                });
                 t2.Start();
             }

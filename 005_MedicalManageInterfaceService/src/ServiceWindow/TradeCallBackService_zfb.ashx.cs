@@ -35,8 +35,8 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                     Thread thread = new Thread(delegate()
                     {
                         var logic = new TradeCallBackLogic();
-                        logic.CancelTrans(outTradeNo, EnumQRPay.WECHAT);
-                        logic.ProcessTradeNotify(outTradeNo, EnumQRPay.ALIPAY);
+                        logic.CancelTrans(outTradeNo, EnumQRPay.weixin);
+                        logic.ProcessTradeNotify(outTradeNo, EnumQRPay.alipay);
 
                     });
                     thread.Start();

@@ -11,6 +11,11 @@ namespace MedicalManage.Interface.Query.Terminal.Common
 		feifan,//聚合扫码-翼支付
 		chinaUnionPay,//聚合扫码-银联扫码
 		yimafu,//聚合扫码-易码付
-		yibao//聚合扫码-医保报销
+		yibao,//聚合扫码-医保报销
+		CCBPay,//建行聚合支付
+		ICBCPay,//工行聚合支付
+		NeusoftUnipay,//统一支付平台
+		ALIPAY_FacePay,//支付宝刷脸付
+		WXPAY_FacePay//微信刷脸付
 	}
 }

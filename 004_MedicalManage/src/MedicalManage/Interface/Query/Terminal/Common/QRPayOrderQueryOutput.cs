@@ -50,5 +50,27 @@ namespace MedicalManage.Interface.Query.Terminal.Common
             get { return v_RefundAmount; }
             set { v_RefundAmount = value; }
         }
+
+        private string v_PayType;
+        /// <summary>
+        /// 下单时的交易方式（二维码配置值，如 "0"/"1"）
+        /// </summary>
+        [QField(QFieldName = "PayType", QFieldCNName = "交易方式")]
+        public string PayType
+        {
+            get { return v_PayType; }
+            set { v_PayType = value; }
+        }
+
+        private string v_SellerName;
+        /// <summary>
+        /// 下单时使用的商户标识（软件标识）
+        /// </summary>
+        [QField(QFieldName = "SellerName", QFieldCNName = "商户标识")]
+        public string SellerName
+        {
+            get { return v_SellerName; }
+            set { v_SellerName = value; }
+        }
     }
 }
