@@ -72,5 +72,27 @@ namespace MedicalManage.Interface.Query.Terminal.Common
             get { return v_SellerName; }
             set { v_SellerName = value; }
         }
+
+        private string v_TradeType;
+        /// <summary>
+        /// 下单时的交易类型（如条码付/刷脸付，决定撤销或冲正）
+        /// </summary>
+        [QField(QFieldName = "TradeType", QFieldCNName = "下单时的交易类型（如条码付/刷脸付，决定撤销或冲正）")]
+        public string TradeType
+        {
+            get { return v_TradeType; }
+            set { v_TradeType = value; }
+        }
+
+        private string v_Terminal;
+        /// <summary>
+        /// 下单终端编号
+        /// </summary>
+        [QField(QFieldName = "Terminal", QFieldCNName = "下单终端编号")]
+        public string Terminal
+        {
+            get { return v_Terminal; }
+            set { v_Terminal = value; }
+        }
     }
 }
