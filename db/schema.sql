@@ -478,6 +478,7 @@ CREATE TABLE qrpay_order (
   patient_id       VARCHAR(64),
   operation        VARCHAR(64),
   seller_name      VARCHAR(64),
+  goods_detail     TEXT,
   error_code       VARCHAR(64),
   error_msg        VARCHAR(512),
   response         TEXT,
@@ -612,6 +613,7 @@ CREATE TABLE deposit (
   datetime     VARCHAR(32),
   tranflow     VARCHAR(64),
   enddatetime  DATETIME,
+  created      DATETIME DEFAULT CURRENT_TIMESTAMP,
   KEY ix_deposit_serial (serial)
 );
 
@@ -640,9 +642,136 @@ CREATE TABLE cancelreg (
   KEY ix_cancelreg_regflow (regflow)
 );
 
--- Serial numbers counted per day (GenerateSN_EveryDay).
-CREATE TABLE serialday (
-  id  BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  day DATE NOT NULL,
-  KEY ix_serialday_day (day)
+-- WeChat bill lines (by the column names of the WeChat bill header), replaced per bill_date and seller_name.
+CREATE TABLE wechat_bill (
+  id                   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  bill_date            VARCHAR(32),
+  seller_name          VARCHAR(64),
+  trade_time           VARCHAR(32),
+  appid                VARCHAR(64),
+  mch_id               VARCHAR(64),
+  sub_mch_id           VARCHAR(64),
+  device_info          VARCHAR(64),
+  transaction_id       VARCHAR(64),
+  out_trade_no         VARCHAR(64),
+  openid               VARCHAR(128),
+  trade_type           VARCHAR(32),
+  trade_state          VARCHAR(32),
+  bank_type            VARCHAR(64),
+  fee_type             VARCHAR(16),
+  settlement_total_fee VARCHAR(32),
+  coupon_fee           VARCHAR(32),
+  refund_id            VARCHAR(64),
+  out_refund_no        VARCHAR(64),
+  refund_fee           VARCHAR(32),
+  refund_status        VARCHAR(32),
+  body                 VARCHAR(512),
+  attach               VARCHAR(512),
+  poundage             VARCHAR(32),
+  poundage_rate        VARCHAR(32),
+  total_fee            VARCHAR(32),
+  KEY ix_wechat_bill_date (bill_date)
+);
+
+-- UnionPay bill lines, kept as the text of the line (line_no counts from 1), replaced per bill_date and seller_name.
+CREATE TABLE chinaunipay_bill (
+  id          INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  bill_date   VARCHAR(32),
+  seller_name VARCHAR(64),
+  line_no     INT,
+  content     TEXT,
+  KEY ix_chinaunipay_bill_date (bill_date)
+);
+
+-- Cash box clearings of a terminal (ClearNoteBox): count and amount of the cash records in (begintime, endtime].
+CREATE TABLE noteboxclear (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  terminalcode VARCHAR(64),
+  operatorcode VARCHAR(32),
+  operatorname VARCHAR(64),
+  begintime    DATETIME,
+  endtime      DATETIME,
+  count        INT,
+  amount       DECIMAL(12,2),
+  datetime     DATETIME,
+  KEY ix_noteboxclear_terminal (terminalcode)
+);
+
+-- Online bindings: the default patient of an openid (OnlineSetCardInfoToDefalut); 1 default.
+ALTER TABLE persondirecinfo ADD COLUMN isdefault INT NOT NULL DEFAULT 0;
+
+-- Online pay business records (SaveOnlineBizInfo / UpdateBizInfo); paystatus, hisstatus: 0 no, 1 yes.
+CREATE TABLE bizinfo (
+  bizid     VARCHAR(64) NOT NULL PRIMARY KEY,
+  bizno     VARCHAR(64),
+  body      TEXT,
+  paystatus INT NOT NULL DEFAULT 0,
+  hisstatus INT NOT NULL DEFAULT 0,
+  createat  DATETIME,
+  updateat  DATETIME,
+  KEY ix_bizinfo_bizno (bizno)
+);
+
+-- Records for the active pay query (SaveBizInfoTemp); times are the caller's text; dealstatus: 0 open, 1 dealt with.
+CREATE TABLE bizinfotemp (
+  bizid      VARCHAR(64) NOT NULL PRIMARY KEY,
+  bizno      VARCHAR(64),
+  body       TEXT,
+  paystatus  INT NOT NULL DEFAULT 0,
+  hisstatus  INT NOT NULL DEFAULT 0,
+  createat   VARCHAR(32),
+  updateat   VARCHAR(32),
+  sw001      VARCHAR(64),
+  sw002      VARCHAR(64),
+  sw003      VARCHAR(8),
+  dealstatus INT NOT NULL DEFAULT 0
+);
+
+-- Virtual cards bound to a card number; virtualcardno is id padded to 10 digits; status 1 valid.
+CREATE TABLE virtualcard (
+  id            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  virtualcardno VARCHAR(32),
+  cardno        VARCHAR(64),
+  idcardname    VARCHAR(64),
+  idcardno      VARCHAR(32),
+  telno         VARCHAR(32),
+  status        INT NOT NULL DEFAULT 1,
+  datetime      DATETIME,
+  KEY ix_virtualcard_cardno (cardno)
+);
+
+-- Satisfaction questionnaires: questions by questionnaire name (type 1 text, 2 single, 3 multiple choice) and the answers
+-- submitted (one submitid per submission).
+CREATE TABLE satisfaction_question (
+  id         INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  saname     VARCHAR(128),
+  questionsn VARCHAR(32),
+  type       VARCHAR(8),
+  question   VARCHAR(512),
+  option1    VARCHAR(256),
+  option2    VARCHAR(256),
+  option3    VARCHAR(256),
+  option4    VARCHAR(256),
+  sort       INT NOT NULL DEFAULT 0
+);
+CREATE TABLE satisfaction_answer (
+  id         INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  submitid   VARCHAR(64),
+  questionsn VARCHAR(32),
+  answer     TEXT,
+  datetime   DATETIME
+);
+
+-- Device faults reported by terminals (SaveExceptionDevice); values as the terminal sends them.
+CREATE TABLE exceptiondevice (
+  id           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  terminalcode VARCHAR(64),
+  devicename   VARCHAR(64),
+  reason       VARCHAR(512),
+  starttime    VARCHAR(32),
+  endtime      VARCHAR(32),
+  status       VARCHAR(32),
+  times        VARCHAR(16),
+  inspectionid VARCHAR(64),
+  datetime     DATETIME
 );

@@ -75,7 +75,7 @@ namespace MedicalManage.Interface.BLL.Service
         {
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$$QRPayOrderQuery$查询订单 " + outTradeNo + " " + payType);
             DataTable table = BusinessServicePayDb.Query(
-                "SELECT trade_no, total_amount, cash_fee, refund_amount, pay_type, seller_name FROM qrpay_order "
+                "SELECT trade_no, total_amount, cash_fee, refund_amount, pay_type, seller_name, trade_type, terminal FROM qrpay_order "
                 + "WHERE out_trade_no = @p0 ORDER BY id DESC",
                 outTradeNo);
             if (table.Rows.Count == 0)
@@ -91,7 +91,9 @@ namespace MedicalManage.Interface.BLL.Service
                 PaymentAmount = BusinessServicePayDb.AmountText(row["cash_fee"]),
                 RefundAmount = BusinessServicePayDb.AmountText(row["refund_amount"]) ?? "0",
                 PayType = BusinessServicePayDb.Text(row, "pay_type"),
-                SellerName = BusinessServicePayDb.Text(row, "seller_name")
+                SellerName = BusinessServicePayDb.Text(row, "seller_name"),
+                TradeType = BusinessServicePayDb.Text(row, "trade_type"),
+                Terminal = BusinessServicePayDb.Text(row, "terminal")
             };
         }
 

@@ -1,16 +1,13 @@
-using System;
-using System.Data;
-using System.Globalization;
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Common.UserConvert;
 using MedicalManage.Constant;
+using MedicalManage.Interface.DAL.GALNOVIK;
 using MedicalManage.Interface.Query.Terminal;
 
 namespace MedicalManage.Interface.BLL.Service
 {
     /// <summary>
     /// 终端业务记录
-    /// 门诊充值、办卡预交金（表 deposit），取消挂号（表 cancelreg），每日流水号（表 serialday）
+    /// 门诊充值、办卡预交金（表 deposit），取消挂号（表 cancelreg），每日流水号（SSMProvider）
     /// </summary>
     public partial class BusinessService
     {
@@ -119,22 +116,12 @@ namespace MedicalManage.Interface.BLL.Service
         #region 流水号
 
         /// <summary>
-        /// 产生按日编号的流水号：yyyyMMdd 加当日序号（6 位，每日从 1 起）
+        /// 产生按日编号的流水号（交给 SSMProvider.GenerateSN_EveryDay）
         /// </summary>
         /// <returns>ReturnValue 为流水号；Result 0 成功</returns>
         public ResultBase GenerateSN_EveryDay()
         {
-            ResultBase result = new ResultBase();
-            DateTime today = DateTime.Today;
-            // 插入与计数在同一连接上：当日序号为当日不晚于本次插入的行数
-            DataTable table = BusinessServicePayDb.Query(
-                "INSERT INTO serialday (day) VALUES (@p0); SELECT COUNT(*) AS n FROM serialday WHERE day = @p0 AND id <= LAST_INSERT_ID()",
-                today);
-            long sn = Convert.ToInt64(table.Rows[0]["n"], CultureInfo.InvariantCulture);
-            result.Result = "0";
-            result.ReturnValue = today.ToString(FormatHelper.DateFormatShort, CultureInfo.InvariantCulture)
-                + sn.ToString(FormatHelper.SerialNewFormat, CultureInfo.InvariantCulture);
-            return result;
+            return new SSMProvider().GenerateSN_EveryDay();
         }
 
         #endregion

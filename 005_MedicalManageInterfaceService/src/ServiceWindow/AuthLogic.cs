@@ -1,7 +1,4 @@
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Constant.Pay.StatusEnum;
-using Zalribex.HISFrameWorkStack.NewHisService.Item.Basic;
-using MedicalManage.Business.Core;
 
 using MedicalManage.Interface.Query.Terminal.Common;
 

@@ -12,7 +12,6 @@ using System.Text;
 using System.Reflection;
 using MedicalManage.Common.Log4Net;
 using MedicalManage.Common.Serialize;
-using MedicalManage.Interface.Query.ThirdPay.AliPay.Common;
 using MedicalManage.Interface.Query.Terminal.Common;
 using Newtonsoft.Json.Linq;
 

@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.Services;
 
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Model.Core;
 
 using MedicalManage.Interface.Query.Terminal.Common;
 

@@ -2,9 +2,7 @@ using System;
 using System.Web;
 using System.Web.Services;
 using MedicalManage.Common.Log4Net;
-using Zalribex.Model.Foundation;
 using MedicalManage.Interface.Query.Terminal.Common;
-using Zalribex.HISFrameWorkStack.NewHisService.Item.Basic;
 
 namespace MedicalManage.Interface.Service.ServiceWindow
 {

@@ -1,11 +1,7 @@
 using System;
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Constant.Pay.StatusEnum;
-using Zalribex.HISFrameWorkStack.NewHisService.Item.Basic;
-using MedicalManage.Business.Core;
 
 using MedicalManage.Interface.Query.Terminal.Common;
-using Zalribex.Model.Zalribex;
 
 namespace MedicalManage.Interface.Service.ServiceWindow
 {

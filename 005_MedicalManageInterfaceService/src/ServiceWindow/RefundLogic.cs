@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Constant.Pay.StatusEnum;
-using Zalribex.HISFrameWorkStack.NewHisService.Item.Basic;
-using MedicalManage.Business.Core;
 
 using MedicalManage.Interface.Query.Terminal.Common;
-using Zalribex.Model.Zalribex;
 
 namespace MedicalManage.Interface.Service.ServiceWindow
 {

@@ -1,9 +1,6 @@
 using System;
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Constant.Pay.StatusEnum;
-using Zalribex.HISFrameWorkStack.NewHisService.Item.Basic;
 using MedicalManage.Interface.Query.Terminal.Common;
-using Zalribex.Model.Zalribex;
 
 namespace MedicalManage.Interface.Service.ServiceWindow
 {

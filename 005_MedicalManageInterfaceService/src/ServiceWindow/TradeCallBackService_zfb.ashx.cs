@@ -3,10 +3,6 @@ using MedicalManage.Interface.Query.Terminal.Common;
 using System.Web.Services;
 using System.Threading;
 using MedicalManage.Common.Log4Net;
-using MedicalManage.Constant.Pay.StatusEnum;
-using Zalribex.HISFrame.Service.Manager;
-using Zalribex.HISFrameWorkStack.NewHisService.Item.Basic;
-using Zalribex.Service.HisPayQueryComService;
 
 namespace MedicalManage.Interface.Service.ServiceWindow
 {

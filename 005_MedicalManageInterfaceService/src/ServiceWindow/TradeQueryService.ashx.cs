@@ -2,10 +2,6 @@ using System.Web;
 using MedicalManage.Interface.Query.Terminal.Common;
 using System.Web.Services;
 using MedicalManage.Common.Log4Net;
-using Zalribex.HISFrame.Service.Manager;
-using Zalribex.HISFrameWorkStack.NewHisService.Item.Basic;
-using Zalribex.Service.Common;
-using Zalribex.Service.HisPayQueryComService;
 
 namespace MedicalManage.Interface.Service.ServiceWindow
 {

@@ -1,6 +1,5 @@
 using MedicalManage.Common.Serialize;
 using MedicalManage.Interface.Query.Terminal.Common;
-using PayLib.Zalribex;
 using System.Web;
 
 namespace MedicalManage.Interface.Service.ServiceWindow

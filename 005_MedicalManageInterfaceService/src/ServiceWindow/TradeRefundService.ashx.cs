@@ -1,6 +1,5 @@
 using System.Web;
 using MedicalManage.Common.Serialize;
-using PayLib.Zalribex;
 
 namespace MedicalManage.Interface.Service.ServiceWindow
 {

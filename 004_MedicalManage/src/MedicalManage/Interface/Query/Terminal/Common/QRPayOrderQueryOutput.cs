@@ -94,5 +94,16 @@ namespace MedicalManage.Interface.Query.Terminal.Common
             get { return v_Terminal; }
             set { v_Terminal = value; }
         }
+
+        private string v_OutRefundNo;
+        /// <summary>
+        /// 退款请求号（按订单列出退款记录时，每条记录的退款流水号）
+        /// </summary>
+        [QField(QFieldName = "OutRefundNo", QFieldCNName = "退款请求号")]
+        public string OutRefundNo
+        {
+            get { return v_OutRefundNo; }
+            set { v_OutRefundNo = value; }
+        }
     }
 }

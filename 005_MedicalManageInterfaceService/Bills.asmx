@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="MedicalManage.Interface.Service.ServiceWindow.Bills" %>
