@@ -122,6 +122,26 @@ namespace PayLib.Entity.NeuUnipay.Entity
         public string pay_time { get; set; }
     }
 
+    /// <summary>Pre-create (the payer scans the returned code; amounts in fen, 12 digits).</summary>
+    public class precreateReq : CommonReq
+    {
+        public string store_id { get; set; }
+        public string terminal_id { get; set; }
+        public string out_trade_no { get; set; }
+        public string total_amount { get; set; }
+        public string subject { get; set; }
+        public string body { get; set; }
+        public string operator_id { get; set; }
+    }
+
+    /// <summary>Pre-create answer (code_url: the code the payer scans).</summary>
+    public class precreateRsp : CommonRsp
+    {
+        public string out_trade_no { get; set; }
+        public string trade_no { get; set; }
+        public string code_url { get; set; }
+    }
+
     /// <summary>Order query.</summary>
     public class orderqueryReq : CommonReq
     {
@@ -198,6 +218,19 @@ namespace PayLib.Entity.NeuUnipay.Entity
         public string billDataAddress { get; set; }
         public string billData { get; set; }
         public string billFileName { get; set; }
+    }
+
+    /// <summary>Android face pay: starts the face session on the terminal with this mac.</summary>
+    public class androidfacepaystarReq : CommonReq
+    {
+        public string mac { get; set; }
+        public string store_id { get; set; }
+    }
+
+    /// <summary>Android face pay start answer.</summary>
+    public class androidfacepaystarRsp : CommonRsp
+    {
+        public string android_mac { get; set; }
     }
 
     /// <summary>Android face pay: state of the payer's face auth.</summary>

@@ -183,6 +183,15 @@ namespace PayLib.Stand
                     }
                     return rsp;
                 }
+                case "precreate":
+                {
+                    StandTrade trade = TradeStore.Open(ChannelOf(req), outTradeNo, Money.FenToYuan(S(req, "total_amount")), S(req, "subject"));
+                    JObject rsp = Ok("下单成功");
+                    rsp["out_trade_no"] = trade.OutTradeNo;
+                    rsp["trade_no"] = trade.TradeNo;
+                    rsp["code_url"] = "unipay-stand://pay/" + trade.TradeNo;
+                    return rsp;
+                }
                 case "orderquery":
                 {
                     StandTrade trade = TradeStore.Find(outTradeNo) ?? TradeStore.FindByTradeNo(S(req, "trade_no"));
@@ -257,6 +266,12 @@ namespace PayLib.Stand
                     rsp["android_status"] = "WAITING";
                     return rsp;
                 }
+                case "androidfacepaystar":
+                {
+                    JObject rsp = Ok("开启成功");
+                    rsp["android_mac"] = S(req, "mac");
+                    return rsp;
+                }
                 case "androidfacepaycancel":
                 {
                     JObject rsp = Ok("取消成功");
@@ -326,7 +341,7 @@ namespace PayLib.Stand
 
         private static JObject CcbAnswer(string method, JObject req)
         {
-            string order = S(req, "ORDER");
+            string order = S(req, "ORDER") ?? S(req, "ORDERID");
             switch (method)
             {
                 case "refund":
@@ -353,7 +368,9 @@ namespace PayLib.Stand
                         ["ORDER"] = order,
                         ["ORDER_STATUS"] = trade.Paid ? "1" : trade.Closed ? "3" : "0",
                         ["AMOUNT"] = Money.YuanText(trade.TotalAmount),
-                        ["TRACEID"] = trade.TradeNo
+                        ["PAYMENT"] = Money.YuanText(trade.TotalAmount),
+                        ["TRACEID"] = trade.TradeNo,
+                        ["BANK_TRACENO"] = trade.TradeNo
                     };
                 }
                 case "barcodePay":
@@ -368,7 +385,7 @@ namespace PayLib.Stand
                 {
                     // unifiedorder / onlineOrder: the order is placed, the payer has not paid
                     StandTrade trade = TradeStore.Open("ccb", order, Money.Yuan(S(req, "PAYMENT") ?? S(req, "AMOUNT")), null);
-                    return new JObject { ["RETURN_CODE"] = "000000", ["RETURN_MSG"] = "下单成功", ["ORDER"] = order, ["QRURL"] = "ccb-stand://pay/" + trade.TradeNo, ["TRACEID"] = trade.TradeNo };
+                    return new JObject { ["RETURN_CODE"] = "000000", ["RETURN_MSG"] = "下单成功", ["ORDER"] = order, ["ORDERID"] = order, ["QRURL"] = "ccb-stand://pay/" + trade.TradeNo, ["TRACEID"] = trade.TradeNo };
                 }
             }
         }

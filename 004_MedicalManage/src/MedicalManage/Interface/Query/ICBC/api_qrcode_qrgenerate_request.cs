@@ -5,6 +5,26 @@ namespace MedicalManage.Interface.Query.ICBC
     /// </summary>
     public class api_qrcode_qrgenerate_request
     {
+        private string v_orderId;
+        /// <summary>
+        /// 商户订单号
+        /// </summary>
+        public string orderId
+        {
+            get { return v_orderId; }
+            set { v_orderId = value; }
+        }
+
+        private string v_totalAmt;
+        /// <summary>
+        /// 订单金额（元）
+        /// </summary>
+        public string totalAmt
+        {
+            get { return v_totalAmt; }
+            set { v_totalAmt = value; }
+        }
+
         private string v_payExpire;
         /// <summary>
         /// 二维码有效期（秒）

@@ -17,5 +17,10 @@ namespace MedicalManage.Interface.Query.Terminal.Common
         /// </summary>
         [EnumMember(Value = "办卡用验证码短信")]
         办卡用验证码短信 = 1,
+        /// <summary>
+        /// 普通短信（不含验证码）
+        /// </summary>
+        [EnumMember(Value = "普通短信")]
+        Common = 2,
     }
 }

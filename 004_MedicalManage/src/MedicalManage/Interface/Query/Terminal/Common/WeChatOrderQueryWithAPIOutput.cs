@@ -152,6 +152,17 @@ namespace MedicalManage.Interface.Query.Terminal.Common
         }
 
         /// <summary>
+        /// 用户标识
+        /// </summary>
+        private string _openid;
+        [QField(QFieldName = "openid", QFieldCNName = "用户标识")]
+        public string openid
+        {
+            get { return _openid; }
+            set { _openid = value; }
+        }
+
+        /// <summary>
         /// 支付完成时间
         /// </summary>
         private string _time_end;
