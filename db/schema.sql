@@ -775,3 +775,14 @@ CREATE TABLE exceptiondevice (
   inspectionid VARCHAR(64),
   datetime     DATETIME
 );
+
+-- Accompany cards (BusinessService.BindAccompanyCard …): one binding per in-patient
+CREATE TABLE accompanycard (
+  inpatientid VARCHAR(64) NOT NULL PRIMARY KEY,
+  cardno      VARCHAR(64),
+  name        VARCHAR(64),
+  idcardno    VARCHAR(32),
+  phone       VARCHAR(32),
+  state       VARCHAR(8),
+  bindtime    VARCHAR(32)
+);

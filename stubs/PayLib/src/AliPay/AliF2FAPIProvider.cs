@@ -4,11 +4,13 @@
 // gateway's JSON form, and the response reads that JSON. Precreate gives a QR code; barcode
 // pay answers 10003 (waiting for the payer) unless a test paid the trade; query answers
 // WAIT_BUYER_PAY; cancel succeeds; refund is refused (ACQ.TRADE_STATUS_ERROR) until paid;
-// the bill of a day lists the trades a test paid that day (empty by default).
+// the bill of a day (a zip) lists the trades a test paid that day (empty by default).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
+using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -191,8 +193,8 @@ namespace PayLib.AliPayF2F
         }
 
         /// <summary>
-        /// Bill download url: the day's bill is written as a CSV file under the temp folder and
-        /// its file url is returned.
+        /// Bill download url: the day's bill (a zip of the detail and summary CSV files, as the
+        /// gateway gives it) is written under the temp folder and its file url is returned.
         /// </summary>
         public AlipayBillDownloadurlQueryResponse BillDownloadurlQuery(AlipayBillDownloadurlQueryRequest request)
         {
@@ -208,22 +210,44 @@ namespace PayLib.AliPayF2F
                 var sb = new StringBuilder();
                 sb.AppendLine("#支付宝业务明细查询");
                 sb.AppendLine("支付宝交易号,商户订单号,业务类型,商品名称,创建时间,完成时间,订单金额（元）,商家实收（元）,退款批次号/请求号");
-                foreach (StandTrade t in TradeStore.PaidOn(day, Channel))
+                IList<StandTrade> paid = TradeStore.PaidOn(day, Channel);
+                foreach (StandTrade t in paid)
                 {
                     sb.AppendLine(string.Join(",", t.TradeNo, t.OutTradeNo, "交易", t.Subject, t.CreatedAt.ToString("yyyy-MM-dd HH:mm:ss"),
                         t.PaidAt.Value.ToString("yyyy-MM-dd HH:mm:ss"), Money.YuanText(t.TotalAmount), Money.YuanText(t.PaidAmount), string.Empty));
                 }
                 sb.AppendLine("#业务明细列表结束");
+                var summary = new StringBuilder();
+                summary.AppendLine("#支付宝业务汇总查询");
+                summary.AppendLine("门店编号,门店名称,交易订单总笔数,退款订单总笔数,订单金额（元）,商家实收（元）");
+                summary.AppendLine(string.Join(",", string.Empty, string.Empty, paid.Count.ToString(CultureInfo.InvariantCulture), "0",
+                    Money.YuanText(paid.Sum(t => t.TotalAmount)), Money.YuanText(paid.Sum(t => t.PaidAmount))));
+                summary.AppendLine("#业务汇总列表结束");
+                // The gateway's bill is a zip of the detail and summary files, named by the day.
                 string dir = Path.Combine(Path.GetTempPath(), "PayLibStandBills");
                 Directory.CreateDirectory(dir);
-                string file = Path.Combine(dir, "alipay_" + day.ToString("yyyyMMdd") + "_" + Guid.NewGuid().ToString("N") + ".csv");
-                File.WriteAllText(file, sb.ToString(), Encoding.UTF8);
+                string name = day.ToString("yyyyMMdd");
+                string file = Path.Combine(dir, "alipay_" + name + "_" + Guid.NewGuid().ToString("N") + ".csv.zip");
+                using (ZipArchive zip = ZipFile.Open(file, ZipArchiveMode.Create))
+                {
+                    AddEntry(zip, name + "_业务明细.csv", sb.ToString());
+                    AddEntry(zip, name + "_业务明细(汇总).csv", summary.ToString());
+                }
                 node = Success();
                 node["bill_download_url"] = new Uri(file).AbsoluteUri;
             }
             var response = new AlipayBillDownloadurlQueryResponse();
             response.Read(Wrap("alipay_data_dataservice_bill_downloadurl_query_response", node), "alipay_data_dataservice_bill_downloadurl_query_response");
             return response;
+        }
+
+        private static void AddEntry(ZipArchive zip, string name, string text)
+        {
+            ZipArchiveEntry entry = zip.CreateEntry(name);
+            using (var writer = new StreamWriter(entry.Open(), new UTF8Encoding(false)))
+            {
+                writer.Write(text);
+            }
         }
 
         private static JObject Biz(AlipayRequest request)

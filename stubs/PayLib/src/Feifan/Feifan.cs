@@ -1,11 +1,10 @@
 // Stand-in for the outside payment library PayLib (not served by any package registry).
-// Feifan pay: configuration read from appSettings ("Feifan.Name"), precreate and cancel
-// entities, and the provider. Billing stand-in: no network; a precreated order is unpaid
+// Feifan pay: configuration read from appSettings ("Feifan.Name"), precreate, cancel and
+// query entities, and the provider. Billing stand-in: no network; a precreated order is unpaid
 // unless a test marks it paid, and cancelling succeeds.
 using System;
 using System.Collections;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using PayLib.Entity.Feifan;
 using PayLib.Entity.Feifan.Config;
 using PayLib.Stand;
@@ -102,6 +101,48 @@ namespace PayLib.Entity.Feifan
         public string token { get; set; }
     }
 
+    /// <summary>Order query biz content.</summary>
+    public class FeifanTradeQueryBizContent
+    {
+        public string out_trade_no { get; set; }
+        /// <summary>Feifan order id (ffanOrderId).</summary>
+        public string trade_no { get; set; }
+    }
+
+    /// <summary>Order query request.</summary>
+    public class FeifanTradeQueryRequest
+    {
+        public string AppId { get; set; }
+        public string hisId { get; set; }
+        public string FeifanPublicKey { get; set; }
+        public FeifanTradeQueryBizContent BizContentEntity { get; set; }
+    }
+
+    /// <summary>
+    /// Order query response: the order as Feifan keeps it (status CREATED, B_CONFIRMING,
+    /// B_CONFIRMED, CANCELLED; amount paid in fen).
+    /// </summary>
+    public class FeifanTradeQueryResponse : FeifanResponse
+    {
+        /// <summary>Feifan order id.</summary>
+        public string id { get; set; }
+        /// <summary>Hospital order number (out_trade_no).</summary>
+        public string hid { get; set; }
+        public string name { get; set; }
+        /// <summary>Amount paid, in fen.</summary>
+        public int amount { get; set; }
+        public string status { get; set; }
+        public string refundStatus { get; set; }
+        public string payMethod { get; set; }
+        public string payOrderId { get; set; }
+        /// <summary>Payer's Feifan user id.</summary>
+        public string uid { get; set; }
+        public string hisId { get; set; }
+        public string hisName { get; set; }
+        public string createdTime { get; set; }
+        public string updatedTime { get; set; }
+    }
+
     /// <summary>Cancel biz content.</summary>
     public class FeifanTradeCancelBizContent
     {
@@ -170,20 +211,46 @@ namespace PayLib.Feifan
             return response;
         }
 
-        /// <summary>Order query: the trade as the store knows it (JObject with status).</summary>
+        /// <summary>Order query (FeifanTradeQueryRequest): the trade as the store knows it.</summary>
         public object OrderQuery(object request)
         {
-            string outTradeNo = request as string;
-            StandTrade trade = TradeStore.Find(outTradeNo);
-            return new JObject
+            var req = (FeifanTradeQueryRequest)request;
+            FeifanTradeQueryBizContent biz = req.BizContentEntity ?? new FeifanTradeQueryBizContent();
+            StandTrade trade = TradeStore.Find(biz.out_trade_no) ?? TradeStore.FindByTradeNo(biz.trade_no);
+            var response = new FeifanTradeQueryResponse();
+            if (trade == null)
             {
-                ["out_trade_no"] = outTradeNo,
-                ["trade_no"] = trade == null ? null : trade.TradeNo,
-                ["status"] = trade == null ? "NOT_EXIST" : trade.Paid ? "B_CONFIRMED" : trade.Closed ? "CANCELLED" : "CREATED",
-                ["amount"] = trade == null ? "0" : Money.YuanToFen(trade.PaidAmount)
-            };
+                response.error = "ORDER_NOT_EXIST";
+                response.message = "订单不存在";
+            }
+            else
+            {
+                response.message = "success";
+                response.id = trade.TradeNo;
+                response.hid = trade.OutTradeNo;
+                response.name = trade.Subject;
+                response.amount = trade.Paid ? int.Parse(Money.YuanToFen(trade.PaidAmount)) : 0;
+                response.status = trade.Paid ? "B_CONFIRMED" : trade.Closed ? "CANCELLED" : "CREATED";
+                response.refundStatus = trade.RefundedAmount > 0m ? "REFUNDED" : null;
+                response.payOrderId = trade.Paid ? trade.TradeNo : null;
+                response.uid = trade.BuyerId;
+                response.hisId = req.hisId;
+                response.createdTime = trade.CreatedAt.ToString("yyyy-MM-dd HH:mm:ss");
+                response.updatedTime = trade.PaidAt.HasValue ? trade.PaidAt.Value.ToString("yyyy-MM-dd HH:mm:ss") : response.createdTime;
+            }
+            response.Body = JsonConvert.SerializeObject(new
+            {
+                status = response.IsError ? 400 : 200,
+                response.error,
+                response.message,
+                data = response.IsError ? null : new
+                {
+                    response.id, response.hid, response.name, response.amount, status = response.status, response.refundStatus,
+                    response.payOrderId, response.uid, response.hisId, response.createdTime, response.updatedTime
+                }
+            });
+            return response;
         }
-
         /// <summary>Feifan refunds are not offered by this provider.</summary>
         public object Refundfee(object request)
         {

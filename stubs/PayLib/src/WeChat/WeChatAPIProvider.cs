@@ -2,7 +2,7 @@
 // WeChat Pay provider. Billing stand-in: no network. Each call turns the signed request into
 // the gateway's XML, the stand-in answers it from PayLib.Stand.TradeStore (a trade is unpaid
 // unless a test marked it paid), and the XML answer is read back into the result entity.
-// Barcode pay answers USERPAYING (waiting for the payer), query NOTPAY, close/reverse succeed,
+// Barcode pay answers USERPAYING (waiting for the payer), unified order gives a QR code (unpaid), query NOTPAY, close/reverse succeed,
 // refund is refused (NOTENOUGH) unless the trade was marked paid, bill download gives the
 // day's bill (empty unless a test paid a trade that day).
 using System;
@@ -22,7 +22,7 @@ namespace PayLib.WeChat
     {
         private const string Channel = "wechat";
 
-        /// <summary>Not a WeChat barcode call: the service layer precreates through its own path.</summary>
+        /// <summary>Barcode pay (MicroPayEntity) or unified order (UnifiedOrderEntity).</summary>
         public object RequestOrder(object request)
         {
             var pay = request as MicroPayEntity;
@@ -30,7 +30,49 @@ namespace PayLib.WeChat
             {
                 return RequestBarCode(pay);
             }
-            throw new NotSupportedException("WeChat RequestOrder takes a MicroPayEntity");
+            var unified = request as UnifiedOrderEntity;
+            if (unified != null)
+            {
+                return RequestUnifiedOrder(unified);
+            }
+            throw new NotSupportedException("WeChat RequestOrder takes a MicroPayEntity or a UnifiedOrderEntity");
+        }
+
+        /// <summary>Unified order: opens the trade (unpaid) and gives its prepay id and QR code content.</summary>
+        public object RequestUnifiedOrder(UnifiedOrderEntity entity)
+        {
+            SortedDictionary<string, string> req = Fields(entity);
+            var rsp = Common(req);
+            if (rsp["return_code"] == "SUCCESS")
+            {
+                string outTradeNo = Get(req, "out_trade_no");
+                if (string.IsNullOrEmpty(outTradeNo) || Money.FenToYuan(Get(req, "total_fee")) <= 0m)
+                {
+                    rsp["result_code"] = "FAIL";
+                    rsp["err_code"] = "PARAM_ERROR";
+                    rsp["err_code_des"] = "参数错误";
+                }
+                else
+                {
+                    StandTrade trade = TradeStore.Find(outTradeNo);
+                    if (trade != null && trade.Paid)
+                    {
+                        rsp["result_code"] = "FAIL";
+                        rsp["err_code"] = "ORDERPAID";
+                        rsp["err_code_des"] = "该订单已支付";
+                    }
+                    else
+                    {
+                        trade = TradeStore.Open(Channel, outTradeNo, Money.FenToYuan(Get(req, "total_fee")), Get(req, "body"));
+                        rsp["result_code"] = "SUCCESS";
+                        rsp["trade_type"] = string.IsNullOrEmpty(Get(req, "trade_type")) ? "NATIVE" : Get(req, "trade_type");
+                        rsp["prepay_id"] = "wx" + trade.TradeNo;
+                        rsp["code_url"] = "weixin://wxpay/bizpayurl?pr=" + trade.TradeNo;
+                        rsp["device_info"] = Get(req, "device_info");
+                    }
+                }
+            }
+            return Answer<UnifiedOrderResult>(rsp);
         }
 
         /// <summary>Barcode (micropay) payment.</summary>

@@ -23,6 +23,8 @@ namespace PayLib.Entity.WeChat.Config
         public string Store_id { get; set; }
         public string SSlCert_path { get; set; }
         public string SSLCert_password { get; set; }
+        /// <summary>Address the gateway posts payment results to (unified order notify_url).</summary>
+        public string NotifyUrl { get; set; }
 
         /// <summary>
         /// Configured seller names (empty when the site has one merchant).
@@ -47,7 +49,8 @@ namespace PayLib.Entity.WeChat.Config
                 APIKey = Settings.Get(Section, sellerName, "APIKey"),
                 Store_id = Settings.Get(Section, sellerName, "Store_id"),
                 SSlCert_path = Settings.Get(Section, sellerName, "SSlCert_path"),
-                SSLCert_password = Settings.Get(Section, sellerName, "SSLCert_password")
+                SSLCert_password = Settings.Get(Section, sellerName, "SSLCert_password"),
+                NotifyUrl = Settings.Get(Section, sellerName, "NotifyUrl")
             };
         }
     }

@@ -224,6 +224,36 @@ namespace PayLib.Entity.WeChat
         public string device_info { get; set; }
     }
 
+    /// <summary>Unified order request (NATIVE: the payer scans the QR code of code_url).</summary>
+    public class UnifiedOrderEntity : WeChatRequestEntity
+    {
+        public string sub_appid { get; set; }
+        public string body { get; set; }
+        public string out_trade_no { get; set; }
+        /// <summary>Amount in fen.</summary>
+        public string total_fee { get; set; }
+        public string device_info { get; set; }
+        public string spbill_create_ip { get; set; }
+        /// <summary>Address the gateway posts the payment result to.</summary>
+        public string notify_url { get; set; }
+        /// <summary>NATIVE, JSAPI, APP ...</summary>
+        public string trade_type { get; set; }
+        /// <summary>Product id (required for NATIVE).</summary>
+        public string product_id { get; set; }
+        /// <summary>no_credit forbids credit cards.</summary>
+        public string limit_pay { get; set; }
+    }
+
+    /// <summary>Unified order result: prepay_id, and code_url for NATIVE.</summary>
+    public class UnifiedOrderResult : WeChatResultEntity
+    {
+        public string trade_type { get; set; }
+        public string prepay_id { get; set; }
+        /// <summary>Content of the QR code the payer scans (NATIVE).</summary>
+        public string code_url { get; set; }
+        public string device_info { get; set; }
+    }
+
     /// <summary>Order query request.</summary>
     public class OrderQueryEntity : WeChatRequestEntity
     {

@@ -1,0 +1,60 @@
+using MedicalManage.Interface.Query.Terminal.Base;
+
+namespace MedicalManage.Interface.Query.Online
+{
+    /// <summary>
+    /// 绑定陪护卡输入参数（线上更新陪护绑定信息同用）
+    /// </summary>
+    public class BindAccompanyCardInput : Serialize
+    {
+        private string _InPatientID;
+        /// <summary>
+        /// 住院号
+        /// </summary>
+        public string InPatientID
+        {
+            get { return _InPatientID; }
+            set { _InPatientID = value; }
+        }
+
+        private string _CardNO;
+        /// <summary>
+        /// 陪护卡号
+        /// </summary>
+        public string CardNO
+        {
+            get { return _CardNO; }
+            set { _CardNO = value; }
+        }
+
+        private string _Name;
+        /// <summary>
+        /// 陪护人姓名
+        /// </summary>
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+
+        private string _IDCardNo;
+        /// <summary>
+        /// 陪护人身份证号
+        /// </summary>
+        public string IDCardNo
+        {
+            get { return _IDCardNo; }
+            set { _IDCardNo = value; }
+        }
+
+        private string _Phone;
+        /// <summary>
+        /// 陪护人电话
+        /// </summary>
+        public string Phone
+        {
+            get { return _Phone; }
+            set { _Phone = value; }
+        }
+    }
+}
