@@ -335,7 +335,6 @@ CREATE TABLE bed (
 );
 CREATE TABLE nurse (
   id       VARCHAR(32) NOT NULL PRIMARY KEY,
-  name     VARCHAR(64),
   deptcode VARCHAR(32)
 );
 CREATE TABLE nursebed (

@@ -15,3 +15,10 @@ VALUES
 INSERT INTO advertisement (filename, path, datetime, [order]) VALUES
   ('welcome.jpg', 'welcome.jpg', '2024-01-02 09:00:00', 2),
   ('guide.mp4', 'guide.mp4', '2024-01-03 10:30:00', 1);
+
+-- Ward door screen (GetHospitalRoomInfo): terminal T0002 hangs at room 0301-01 of department 0301,
+-- whose beds 0101 and 0102 are the HIS stand-in's beds of stays ZY0001 and ZY0004.
+INSERT INTO room (roomcode, roomname, terminalcode) VALUES ('0301-01', '心内科一病室', 'T0002');
+INSERT INTO bed (id, roomcode, bedcode) VALUES (1, '0301-01', '0101'), (2, '0301-01', '0102');
+INSERT INTO nurse (id, deptcode) VALUES ('N0301', '0301');
+INSERT INTO nursebed (nurseid, bedid) VALUES ('N0301', '1'), ('N0301', '2');
