@@ -61,7 +61,7 @@ namespace MedicalManage.Interface.Service
                     iRet = SmsSendHelper.SendSms(input.Mobile, out message);
                     ret.Result = iRet.ToString();
                 }
-                else if (input.SmsType == SMSType.Authentication)
+                else if (input.SmsType == SMSType.核身短信)
                 {//验证码类的短信发送
                     string authcode = string.Empty;
                     iRet = SmsSendHelper.SendSmsCode(input.Mobile, out authcode, out message);

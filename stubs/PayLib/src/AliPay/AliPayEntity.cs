@@ -306,6 +306,7 @@ namespace PayLib.Entity.AliPayF2F
     {
         public string OutTradeNo { get; set; }
         public string TradeNo { get; set; }
+        public string BuyerLogonId { get; set; }
         public string FundChange { get; set; }
         public string RefundFee { get; set; }
         public string GmtRefundPay { get; set; }
@@ -314,6 +315,7 @@ namespace PayLib.Entity.AliPayF2F
         {
             OutTradeNo = (string)node["out_trade_no"];
             TradeNo = (string)node["trade_no"];
+            BuyerLogonId = (string)node["buyer_logon_id"];
             FundChange = (string)node["fund_change"];
             RefundFee = (string)node["refund_fee"];
             GmtRefundPay = (string)node["gmt_refund_pay"];
