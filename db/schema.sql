@@ -785,3 +785,42 @@ CREATE TABLE accompanycard (
   state       VARCHAR(8),
   bindtime    VARCHAR(32)
 );
+
+-- BusinessService (integrate)
+-- Mobile medical insurance pay log (QueryMobileCityCareLog, by bizno): the raw input and output of each interface call;
+-- payautono and payuserinfo are written after the payment succeeds.
+CREATE TABLE mobilecitycarelog (
+  id                INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  bizno             VARCHAR(64),
+  body              TEXT,
+  payautono         VARCHAR(64),
+  payuserinfo       TEXT,
+  c11009input       TEXT,
+  c11009output      TEXT,
+  c6201input        TEXT,
+  c6201outputsecret TEXT,
+  c6201outputdata   TEXT,
+  c6202input        TEXT,
+  c6202outputsecret TEXT,
+  c6202outputdata   TEXT,
+  c_sw001           VARCHAR(64),
+  c_sw002           VARCHAR(64),
+  c_sw003           VARCHAR(64),
+  c_sw004           VARCHAR(64),
+  c_sw005           VARCHAR(64),
+  KEY ix_mobilecitycarelog_bizno (bizno)
+);
+
+-- BusinessService (window)
+-- Refund requests of the window refund service (Refund.asmx): one row per request with its outcome text.
+CREATE TABLE refund_request (
+  id            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  out_trade_no  VARCHAR(64),
+  trade_no      VARCHAR(64),
+  total_fee     VARCHAR(32),
+  refund_fee    VARCHAR(32),
+  type          VARCHAR(32),
+  return_result VARCHAR(512),
+  create_time   DATETIME,
+  KEY ix_refund_request_out_trade_no (out_trade_no)
+);

@@ -327,7 +327,8 @@ namespace MedicalManage.Interface.Service
 
             string val = string.Empty;
             // With no order number, the pay type comes from the QR config. Otherwise it is read
-            // from the stored order, so an existing order keeps the type it was created with.
+            // from the stored order, so an existing order keeps the type it was created with;
+            // an order not on record gives no value (Other for Alipay, WeChat and UnionPay).
             if (string.IsNullOrEmpty(outTradeNo))
             {
                 val = this.GetPayTypeValueFomConfig(qrpay, sellerName);//配置文件路径中获取
@@ -336,7 +337,7 @@ namespace MedicalManage.Interface.Service
             {
                 //数据库中获取
                 QRPayOrderQueryOutput output = _baseService.QRPayOrderQuery(outTradeNo, qrpay);
-                val = output.PayType;
+                val = output != null ? output.PayType : string.Empty;
             }
 
             if (qrpay == EnumQRPay.alipay)

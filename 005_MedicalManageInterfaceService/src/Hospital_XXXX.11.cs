@@ -411,7 +411,7 @@ namespace MedicalManage.Interface.Service
                     UploadCountEntity(Counter.AliPayResult, "接口调用成功", "业务成功", true, true);
                 }
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayBarCodePayRequest(input);
                     if (input.FacePay)
@@ -428,7 +428,7 @@ namespace MedicalManage.Interface.Service
                         }
                     }
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalAlipayBarCodePayRequestProxy(input);
                 }
@@ -436,7 +436,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayBarCodePayRequest(input);
                     if (input.FacePay)
@@ -451,7 +451,7 @@ namespace MedicalManage.Interface.Service
                         }
                     }
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalWeChatBarCodePayRequestProxy(input);
                 }
@@ -459,7 +459,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.CCBPay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayBarCodePayRequest(input);
                 }
@@ -491,11 +491,11 @@ namespace MedicalManage.Interface.Service
             if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderPreCreate(input);
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalAlipayPreCreateProxy(input);
                 }
@@ -503,11 +503,11 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderPreCreate(input);
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalWeChatPreCreateProxy(input);
                 }
@@ -515,7 +515,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.feifan)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Local)
+                if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalFeiFanPreCreateProxy(input);
                 }
@@ -523,7 +523,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.CCBPay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderPreCreate_CCB(input);
                 }
@@ -552,11 +552,11 @@ namespace MedicalManage.Interface.Service
             if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderCancel(input);
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalAliapyCancelProxy(input);
                 }
@@ -564,7 +564,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     var temOut = _baseService.QRPayOrderQuery(input.OutTradeNo, EnumQRPay.weixin);
                     // When the order is not found in local storage, output keeps its default of
@@ -591,7 +591,7 @@ namespace MedicalManage.Interface.Service
                         }
                     }
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalWeChatCancelProxy(input);
                 }
@@ -603,7 +603,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.CCBPay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderCancel(input);
                 }
@@ -640,11 +640,11 @@ namespace MedicalManage.Interface.Service
             if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderQuery(input);
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalAlipayQueryProxy(input);
                 }
@@ -652,11 +652,11 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderQuery(input);
                 }
-                else if (terminalCodePayType == EnumQRCodePayType.Local)
+                else if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalWeChatQueryProxy(input);
                 }
@@ -664,7 +664,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.feifan)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Local)
+                if (terminalCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     output = LocalFeiFanQueryProxy(input);
                 }
@@ -672,7 +672,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.CCBPay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     output = NeusoftUnipayOrderQuery_CCB(input);
                 }
@@ -680,7 +680,7 @@ namespace MedicalManage.Interface.Service
             else if (input.PayType == EnumQRPay.ICBCPay)
             {
                 //业务类型选择  工行用的银联新加的
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     // ICBC queries reuse the CCB platform query.
                     output = NeusoftUnipayOrderQuery_CCB(input);
@@ -709,7 +709,7 @@ namespace MedicalManage.Interface.Service
             if (input.PayType == EnumQRPay.alipay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     return NeusoftUnipayOrderRefund(input);
                 }
@@ -719,7 +719,7 @@ namespace MedicalManage.Interface.Service
             if (input.PayType == EnumQRPay.weixin)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     return NeusoftUnipayOrderRefund(input);
                 }
@@ -735,7 +735,7 @@ namespace MedicalManage.Interface.Service
             if (input.PayType == EnumQRPay.CCBPay)
             {
                 //业务类型选择
-                if (terminalCodePayType == EnumQRCodePayType.Neusoft)
+                if (terminalCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     return NeusoftUnipayOrderRefund(input);
                 }

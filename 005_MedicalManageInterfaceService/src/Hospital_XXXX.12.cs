@@ -94,7 +94,7 @@ namespace MedicalManage.Interface.Service
             // null with no bill.
             var qrCodePayType = GetQrCodePayType(input.PayType);
 
-            if (qrCodePayType == EnumQRCodePayType.Native)
+            if (qrCodePayType == EnumQRCodePayType.NeuLocal)
             {
                 int ret = 0;
                 if (input.PayType == EnumQRPay.alipay)
@@ -118,7 +118,7 @@ namespace MedicalManage.Interface.Service
                     }
                 }
             }
-            else if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+            else if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
             {
                 // With no sellers configured, a single download runs with a null seller, so a
                 // one-merchant setup still gets its bill.
@@ -160,7 +160,7 @@ namespace MedicalManage.Interface.Service
             string ret = string.Empty;
             var qrCodePayType = GetQrCodePayType(input.PayType);
 
-            if (qrCodePayType == EnumQRCodePayType.Native)
+            if (qrCodePayType == EnumQRCodePayType.NeuLocal)
             {
                 if (input.PayType == EnumQRPay.alipay)
                 {
@@ -201,7 +201,7 @@ namespace MedicalManage.Interface.Service
                     }
                 }
             }
-            else if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+            else if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
             {
                 var sellers = NeusoftUnipayConfig.GetSellerNames();
                 if (sellers != null && sellers.Count > 0)
@@ -287,31 +287,31 @@ namespace MedicalManage.Interface.Service
 
             if (input.PayType == EnumQRPay.alipay)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     // Alipay and Wechat orders taken through the reverse-scan channel share one
                     // refund query. Only NeusoftUnipay itself uses the plain refund query.
                     result = NeusoftUnipayRefundQuery_CCB(input);
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     result = LocalAliapyRefundQueryProxy(input);
                 }
             }
             else if (input.PayType == EnumQRPay.weixin)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     result = NeusoftUnipayRefundQuery_CCB(input);
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                     result = LocalWeChatRefundQueryProxy(input);
                 }
             }
             else if (input.PayType == EnumQRPay.NeusoftUnipay)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     result = NeusoftUnipayRefundQuery(input);
                 }
@@ -768,17 +768,17 @@ namespace MedicalManage.Interface.Service
             input.QRCodePayType = qrCodePayType;
             if (input.PayType == EnumQRPay.alipay)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     result = NeusoftUnipayFacePrePayStar_Windows(input);
                 }
             }
             else if (input.PayType == EnumQRPay.weixin)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                 }
             }
@@ -802,7 +802,7 @@ namespace MedicalManage.Interface.Service
             input.QRCodePayType = qrCodePayType;
             if (input.PayType == EnumQRPay.alipay)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     // For Alipay reverse-scan, the device type picks the Android or Windows flow.
                     // Any other device value leaves Result at "-1".
@@ -815,18 +815,18 @@ namespace MedicalManage.Interface.Service
                         result = NeusoftUnipayFacePayStar_Windows(input);
                     }
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                 }
             }
             else if (input.PayType == EnumQRPay.weixin)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     // Wechat reverse-scan always uses the Windows flow, whatever the device type.
                     result = NeusoftUnipayFacePayStar_Windows(input);
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                 }
             }
@@ -849,22 +849,22 @@ namespace MedicalManage.Interface.Service
             input.QRCodePayType = qrCodePayType;
             if (input.PayType == EnumQRPay.alipay)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     // Only Alipay reverse-scan is handled here. Every other combination returns
                     // null rather than an output object.
                     return NeusoftUnipayFacePayAuthCode_Android(input);
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                 }
             }
             else if (input.PayType == EnumQRPay.weixin)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                 }
             }
@@ -887,22 +887,22 @@ namespace MedicalManage.Interface.Service
             input.QRCodePayType = qrCodePayType;
             if (input.PayType == EnumQRPay.alipay)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                     // As with the auth-code query, every combination except Alipay reverse-scan
                     // returns null.
                     return NeusoftUnipayFacePayCancel_Android(input);
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                 }
             }
             else if (input.PayType == EnumQRPay.weixin)
             {
-                if (qrCodePayType == EnumQRCodePayType.ReverseScan)
+                if (qrCodePayType == EnumQRCodePayType.NeuNetwork)
                 {
                 }
-                else if (qrCodePayType == EnumQRCodePayType.Native)
+                else if (qrCodePayType == EnumQRCodePayType.NeuLocal)
                 {
                 }
             }

@@ -61,7 +61,7 @@ namespace MedicalManage.Interface.BLL.Service
                 + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, 'WAIT_BUYER_PAY', NOW())",
                 PayChannelOf(input.PayType), input.OutTradeNo, BusinessServicePayDb.Amount(input.TotalAmount), input.Subject,
                 input.Body, input.Terminal, input.operatorId, input.PatientName, input.IDCardNo, input.PatientID, input.Operation,
-                input.SellerName, ((int)input.QRCodePayType).ToString(), input.goodsDetail);
+                input.SellerName, QRCodePayTypeCode(input.PayType, input.QRCodePayType), input.goodsDetail);
             return rows == 1 ? 0 : -1;
         }
 
@@ -154,13 +154,13 @@ namespace MedicalManage.Interface.BLL.Service
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + input.terminal + "$InsertWeChatPayInformation$记录微信条码付 " + input.OutTradeNo + " " + state);
             int rows = BusinessServicePayDb.Execute(
                 "INSERT INTO qrpay_order (channel, out_trade_no, trade_no, total_amount, cash_fee, body, trade_type, trade_state, "
-                + "trade_state_desc, store_id, terminal, patient_name, idcard, patient_id, operation, seller_name, pay_time, create_time) "
-                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, NOW())",
-                PayChannelWeChat, input.OutTradeNo, result.transaction_id, BusinessServicePayDb.Amount(input.TotalFee),
-                BusinessServicePayDb.Amount(result.cash_fee), input.Body,
+                + "trade_state_desc, store_id, terminal, patient_name, idcard, patient_id, operation, seller_name, pay_time, pay_type, create_time) "
+                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, NOW())",
+                PayChannelWeChat, input.OutTradeNo, result.transaction_id, FenToYuan(input.TotalFee),
+                FenToYuan(result.cash_fee), input.Body,
                 string.IsNullOrEmpty(result.trade_type) ? "MICROPAY" : result.trade_type, state, result.err_code_des,
                 input.store_id, input.terminal, input.patient, input.idcard, input.patientid, input.operation, input.SellerName,
-                result.time_end);
+                result.time_end, QRCodePayTypeCode(EnumQRPay.weixin, EnumQRCodePayType.NeuLocal));
             return rows == 1 ? 0 : -1;
         }
 
@@ -187,8 +187,8 @@ namespace MedicalManage.Interface.BLL.Service
             output.trade_no = BusinessServicePayDb.Text(row, "trade_no");
             output.trade_state = BusinessServicePayDb.Text(row, "trade_state");
             output.trade_state_desc = BusinessServicePayDb.Text(row, "trade_state_desc");
-            output.total_fee = BusinessServicePayDb.AmountText(row["total_amount"]);
-            output.cash_fee = BusinessServicePayDb.AmountText(row["cash_fee"]);
+            output.total_fee = YuanToFenText(row["total_amount"]);
+            output.cash_fee = YuanToFenText(row["cash_fee"]);
             output.Result = "0";
             return output;
         }

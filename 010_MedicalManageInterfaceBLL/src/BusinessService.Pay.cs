@@ -42,11 +42,11 @@ namespace MedicalManage.Interface.BLL.Service
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$$InsertAliPayF2FDBInfo$记录支付宝预下单 " + input.out_trade_no);
             int rows = BusinessServicePayDb.Execute(
                 "INSERT INTO qrpay_order (channel, out_trade_no, total_amount, subject, body, store_id, terminal, operator_id, "
-                + "patient_name, idcard, patient_id, operation, seller_name, trade_state, response, create_time) "
-                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, 'WAIT_BUYER_PAY', @p13, NOW())",
+                + "patient_name, idcard, patient_id, operation, seller_name, trade_state, response, pay_type, create_time) "
+                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, 'WAIT_BUYER_PAY', @p13, @p14, NOW())",
                 PayChannelAlipay, input.out_trade_no, BusinessServicePayDb.Amount(input.total_amount), input.subject, input.body,
                 input.store_id, input.terminal, input.operator_id, input.patient, input.idcard, input.patientid, input.operation,
-                input.SellerName, body);
+                input.SellerName, body, QRCodePayTypeCode(EnumQRPay.alipay, EnumQRCodePayType.NeuLocal));
             return rows == 1 ? 0 : -1;
         }
 
@@ -105,7 +105,7 @@ namespace MedicalManage.Interface.BLL.Service
                 "UPDATE qrpay_order SET trade_no = @p0, trade_state = @p1, trade_state_desc = @p2, pay_time = @p3, "
                 + "cash_fee = COALESCE(@p4, cash_fee) WHERE channel = @p5 AND out_trade_no = @p6",
                 order.transaction_id, order.trade_state, order.trade_state_desc, order.time_end,
-                BusinessServicePayDb.Amount(order.cash_fee), PayChannelWeChat, order.out_trade_no);
+                FenToYuan(order.cash_fee), PayChannelWeChat, order.out_trade_no);
         }
 
         /// <summary>
@@ -146,9 +146,9 @@ namespace MedicalManage.Interface.BLL.Service
             }
             DataRow row = table.Rows[0];
             trade_no = BusinessServicePayDb.Text(row, "trade_no");
-            total_amount = BusinessServicePayDb.AmountText(row["total_amount"]);
-            refund_amount = BusinessServicePayDb.AmountText(row["refund_amount"]) ?? "0";
-            cash_fee = BusinessServicePayDb.AmountText(row["cash_fee"]);
+            total_amount = YuanToFenText(row["total_amount"]);
+            refund_amount = YuanToFenText(row["refund_amount"]) ?? "0";
+            cash_fee = YuanToFenText(row["cash_fee"]);
             return 0;
         }
 
@@ -222,7 +222,7 @@ namespace MedicalManage.Interface.BLL.Service
                     new object[]
                     {
                         PayChannelWeChat, result.out_trade_no, result.transaction_id, result.out_refund_no, result.refund_id,
-                        BusinessServicePayDb.Amount(result.refund_fee), BusinessServicePayDb.Amount(result.total_fee),
+                        FenToYuan(result.refund_fee), FenToYuan(result.total_fee),
                         refundReason, terminal, success ? "0" : "-1",
                         string.Join(",", new[] { result.return_msg, result.err_code, result.err_code_des })
                     });
@@ -230,7 +230,7 @@ namespace MedicalManage.Interface.BLL.Service
                 {
                     rows += exec(
                         "UPDATE qrpay_order SET refund_amount = COALESCE(refund_amount, 0) + @p0 WHERE channel = @p1 AND out_trade_no = @p2",
-                        new object[] { BusinessServicePayDb.Amount(result.refund_fee) ?? 0m, PayChannelWeChat, result.out_trade_no });
+                        new object[] { FenToYuan(result.refund_fee) ?? 0m, PayChannelWeChat, result.out_trade_no });
                 }
             });
             return rows;

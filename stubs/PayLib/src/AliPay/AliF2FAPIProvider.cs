@@ -4,7 +4,8 @@
 // gateway's JSON form, and the response reads that JSON. Precreate gives a QR code; barcode
 // pay answers 10003 (waiting for the payer) unless a test paid the trade; query answers
 // WAIT_BUYER_PAY; cancel succeeds; refund is refused (ACQ.TRADE_STATUS_ERROR) until paid;
-// the bill of a day (a zip) lists the trades a test paid that day (empty by default).
+// the bill of a day (a zip) lists the trades a test paid that day (empty by default); an app
+// auth token is granted only for a code PayLib.Stand.AuthStore issued.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -238,6 +239,46 @@ namespace PayLib.AliPayF2F
             }
             var response = new AlipayBillDownloadurlQueryResponse();
             response.Read(Wrap("alipay_data_dataservice_bill_downloadurl_query_response", node), "alipay_data_dataservice_bill_downloadurl_query_response");
+            return response;
+        }
+
+        /// <summary>
+        /// App authorisation token (alipay.open.auth.token.app): grant_type authorization_code
+        /// exchanges an app_auth_code that PayLib.Stand.AuthStore issued; refresh_token gives a
+        /// new pair for a refresh token it handed out. Anything else is refused.
+        /// </summary>
+        public AlipayOpenAuthTokenAppResponse OpenAuthTokenApp(AlipayOpenAuthTokenAppRequest request)
+        {
+            JObject biz = Biz(request);
+            string grantType = (string)biz["grant_type"];
+            JObject node;
+            StandAuthToken pair = null;
+            if (grantType == "authorization_code")
+            {
+                pair = AuthStore.Exchange((string)biz["code"]);
+                node = pair == null ? Fail("isv.code-invalid", "授权码无效") : null;
+            }
+            else if (grantType == "refresh_token")
+            {
+                pair = AuthStore.Refresh((string)biz["refresh_token"]);
+                node = pair == null ? Fail("isv.refresh-token-invalid", "刷新令牌无效") : null;
+            }
+            else
+            {
+                node = Fail("isv.invalid-parameter", "grant_type 无效");
+            }
+            if (pair != null)
+            {
+                node = Success();
+                node["user_id"] = pair.UserId;
+                node["auth_app_id"] = pair.AuthAppId;
+                node["app_auth_token"] = pair.AppAuthToken;
+                node["app_refresh_token"] = pair.AppRefreshToken;
+                node["expires_in"] = pair.ExpiresIn;
+                node["re_expires_in"] = pair.ReExpiresIn;
+            }
+            var response = new AlipayOpenAuthTokenAppResponse();
+            response.Read(Wrap("alipay_open_auth_token_app_response", node), "alipay_open_auth_token_app_response");
             return response;
         }
 

@@ -394,4 +394,51 @@ namespace PayLib.Entity.AliPayF2F
             BillDownloadUrl = (string)node["bill_download_url"];
         }
     }
+
+    /// <summary>App authorisation token biz content (alipay.open.auth.token.app).</summary>
+    public class AlipayOpenAuthTokenAppBizContent
+    {
+        /// <summary>authorization_code or refresh_token.</summary>
+        public string grant_type { get; set; }
+        /// <summary>app_auth_code (grant_type authorization_code).</summary>
+        public string code { get; set; }
+        /// <summary>app_refresh_token (grant_type refresh_token).</summary>
+        public string refresh_token { get; set; }
+    }
+
+    /// <summary>App authorisation token request: exchanges an app_auth_code, or refreshes a token.</summary>
+    public class AlipayOpenAuthTokenAppRequest : AlipayRequest<AlipayOpenAuthTokenAppBizContent>
+    {
+        public AlipayOpenAuthTokenAppRequest(string sellerName) : base(sellerName)
+        {
+        }
+
+        public override string ApiName
+        {
+            get { return "alipay.open.auth.token.app"; }
+        }
+    }
+
+    /// <summary>App authorisation token response.</summary>
+    public class AlipayOpenAuthTokenAppResponse : AlipayResponse
+    {
+        public string UserId { get; set; }
+        public string AuthAppId { get; set; }
+        public string AppAuthToken { get; set; }
+        public string AppRefreshToken { get; set; }
+        /// <summary>Token lifetime in seconds.</summary>
+        public string ExpiresIn { get; set; }
+        /// <summary>Refresh token lifetime in seconds.</summary>
+        public string ReExpiresIn { get; set; }
+
+        protected override void ReadFields(JObject node)
+        {
+            UserId = (string)node["user_id"];
+            AuthAppId = (string)node["auth_app_id"];
+            AppAuthToken = (string)node["app_auth_token"];
+            AppRefreshToken = (string)node["app_refresh_token"];
+            ExpiresIn = (string)node["expires_in"];
+            ReExpiresIn = (string)node["re_expires_in"];
+        }
+    }
 }

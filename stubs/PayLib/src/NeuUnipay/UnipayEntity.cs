@@ -309,10 +309,12 @@ namespace PayLib.Entity.NeuUnipay.Entity
         public string bizType { get; set; }
     }
 
-    /// <summary>Face-pay init meta info of the device; fields other than extInfo are kept as given.</summary>
+    /// <summary>Face-pay init meta info of the device; fields other than extInfo and appVersion are kept as given.</summary>
     public class AlifaceInit
     {
         public FacePayInitClientDataChildExtInfo extInfo { get; set; }
+        /// <summary>Version of the Alipay face client on the terminal (from its metainfo).</summary>
+        public string appVersion { get; set; }
 
         [JsonExtensionData]
         private IDictionary<string, JToken> _rest = new Dictionary<string, JToken>();

@@ -1,7 +1,7 @@
 // Stand-in for the outside payment library PayLib (not served by any package registry).
 // The billing stand-in for the gateways the library reaches over HTTP (the unified-pay
 // platform and its face-pay and configuration calls, the CCB and ICBC bank interfaces behind
-// it, the medical-insurance pay and auth addresses). The configuration entities register
+// it, the medical-insurance pay (order, order query, self-pay refund) and auth addresses). The configuration entities register
 // their gateway addresses here; WebUtils hands every request to such an address to
 // TryAnswer, which answers it from the TradeStore without any network: a trade is unpaid
 // unless a test marked it paid (pay: waiting for the payer; query: not paid; cancel:
@@ -436,6 +436,10 @@ namespace PayLib.Stand
         private static JObject CityCareAnswer(string method, JObject req)
         {
             string outTradeNo = S(req, "hosp_out_trade_no");
+            if (method == "queryorder" || method == "refund")
+            {
+                return CityCareTradeAnswer(method, outTradeNo, req);
+            }
             if (method != "unifiedorder" || string.IsNullOrEmpty(outTradeNo))
             {
                 return new JObject { ["return_code"] = "FAIL", ["return_msg"] = "不支持的接口 " + method };
@@ -449,6 +453,58 @@ namespace PayLib.Stand
                 ["med_trans_id"] = trade.TradeNo,
                 ["pay_url"] = "citycare-stand://pay/" + trade.TradeNo,
                 ["pay_appid"] = S(req, "appid")
+            };
+        }
+
+        /// <summary>
+        /// City-care order query (queryorder: by hosp_out_trade_no or med_trans_id) and self-pay
+        /// refund (refund: cash_refund_fee in fen, refused until a test paid the trade).
+        /// </summary>
+        private static JObject CityCareTradeAnswer(string method, string outTradeNo, JObject req)
+        {
+            string medTransId = S(req, "med_trans_id");
+            StandTrade trade = (string.IsNullOrEmpty(outTradeNo) ? null : TradeStore.Find(outTradeNo))
+                               ?? (string.IsNullOrEmpty(medTransId) ? null : TradeStore.FindByTradeNo(medTransId));
+            if (trade == null || trade.Channel != CityCare)
+            {
+                return new JObject { ["return_code"] = "SUCCESS", ["return_msg"] = "OK", ["result_code"] = "FAIL", ["err_code"] = "ORDERNOTEXIST", ["err_code_des"] = "订单不存在" };
+            }
+            if (method == "queryorder")
+            {
+                return new JObject
+                {
+                    ["return_code"] = "SUCCESS",
+                    ["return_msg"] = "OK",
+                    ["result_code"] = "SUCCESS",
+                    ["med_trans_id"] = trade.TradeNo,
+                    ["hosp_out_trade_no"] = trade.OutTradeNo,
+                    ["total_fee"] = Money.YuanToFen(trade.TotalAmount),
+                    ["med_trade_state"] = trade.Paid ? (trade.RefundedAmount > 0 ? "REFUND" : "SUCCESS") : trade.Closed ? "CLOSED" : "NOTPAY"
+                };
+            }
+            string error;
+            StandRefund refund = TradeStore.Refund(trade.OutTradeNo, trade.TradeNo, S(req, "hosp_out_refund_no"), Money.FenToYuan(S(req, "cash_refund_fee")), out error);
+            if (refund == null)
+            {
+                return new JObject
+                {
+                    ["return_code"] = "SUCCESS",
+                    ["return_msg"] = "OK",
+                    ["result_code"] = "FAIL",
+                    ["err_code"] = error,
+                    ["err_code_des"] = error == "TRADE_NOT_PAID" ? "订单未支付，不能退款" : "退款失败：" + error
+                };
+            }
+            return new JObject
+            {
+                ["return_code"] = "SUCCESS",
+                ["return_msg"] = "OK",
+                ["result_code"] = "SUCCESS",
+                ["total_fee"] = Money.YuanToFen(trade.TotalAmount),
+                ["cash_refund_fee"] = Money.YuanToFen(refund.Amount),
+                ["insurance_refund_fee"] = "0",
+                ["med_refund_id"] = refund.RefundId,
+                ["cash_refund_id"] = refund.RefundId
             };
         }
 
