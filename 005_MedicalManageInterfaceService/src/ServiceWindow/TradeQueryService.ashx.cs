@@ -105,7 +105,7 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 BarCodePayment barCodePayLogic = new BarCodePayment();
                 var orderQueryDataOut = barCodePayLogic.OrderQueryRequest(input.outTradeNo, tradeType);
 
-                if (orderQueryDataOut.Result == "0")
+                if (orderQueryDataOut.Result == "0" && orderQueryDataOut.TradeSuccess)
                 {
                     output.success = true;
                 }

@@ -5,6 +5,8 @@ namespace MedicalManage.Interface.Query.Terminal.Common
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot(ElementName = "BillItem")]
     [global::System.Xml.Serialization.XmlType("BillItem")]
+    [global::System.Xml.Serialization.XmlInclude(typeof(global::System.Collections.Generic.List<AliPayF2FBill>))]
+    [global::System.Xml.Serialization.XmlInclude(typeof(global::System.Collections.Generic.List<WeChatBill>))]
     public class QRPayDownloadBillItem
     {
         /// <summary>
@@ -34,8 +36,8 @@ namespace MedicalManage.Interface.Query.Terminal.Common
         /// </summary>		
         private object _data;
         /// <summary>
-        /// Data is typed as object, so XmlSerializer writes it with an xsi:type attribute and
-        /// handles only runtime types it knows in advance.
+        /// Data is typed as object, so XmlSerializer writes it with an xsi:type attribute; the
+        /// bill lists it carries (Alipay, WeChat) are named by the XmlInclude attributes above.
         /// </summary>
         public object Data
         {
