@@ -13,6 +13,15 @@ namespace HisStandIn
     public class HIS_XXXXSoap : WebService
     {
         /// <summary>
+        /// 门诊缴费 (4005)
+        /// </summary>
+        [WebMethod]
+        public string DoPay(string xml)
+        {
+            return HisOperations.Call("DoPay", xml);
+        }
+
+        /// <summary>
         /// 住院患者信息查询 (5001)
         /// </summary>
         [WebMethod]

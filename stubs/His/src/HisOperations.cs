@@ -46,6 +46,7 @@ namespace HisStandIn
             { "UpdateExaminationPrintStatus", "6006" },
             { "UploadPrintData", "6007" },
             { "UpdatePrintData", "6008" },
+            { "DoPay", "4005" },
         };
 
         private static readonly Dictionary<string, Handler> Handlers = new Dictionary<string, Handler>
@@ -68,6 +69,7 @@ namespace HisStandIn
             { "6006", UpdateExaminationPrintStatus },
             { "6007", UploadPrintData },
             { "6008", UpdatePrintData },
+            { "4005", DoPay },
         };
 
         /// <summary>
@@ -575,6 +577,76 @@ namespace HisStandIn
 
         #endregion
 
+        #region outpatient (4005)
+
+        /// <summary>
+        /// 4005 outpatient payment (RegisterNO, PatientID, CardNO, UserID, List/Item Amount,
+        /// PayTypeID, POSTransNO): pays toward the fees of the register flow. The amount must be
+        /// above 0 and at most what is still owed (fees less earlier payments); a POSTransNO
+        /// already paid on that register is refused. Gives the payment's serial number and time,
+        /// the drug window and what is still owed (Balance).
+        /// </summary>
+        private static XElement DoPay(Req r)
+        {
+            string registerNo = r["RegisterNO"];
+            if (string.IsNullOrEmpty(registerNo))
+            {
+                return Failure(null, "挂号流水号为空");
+            }
+            XElement register = HisData.Section("Registers").Elements("Register")
+                .FirstOrDefault(x => HisData.Attr(x, "RegisterNO") == registerNo);
+            if (register == null)
+            {
+                return Failure(null, "未找到该挂号信息");
+            }
+            string patientId = HisData.Attr(register, "PatientID");
+            if (!string.IsNullOrEmpty(r["PatientID"]) && r["PatientID"] != patientId)
+            {
+                return Failure(null, "患者与挂号信息不符");
+            }
+            if (!string.IsNullOrEmpty(r["CardNO"]))
+            {
+                XElement cardPatient = HisData.FindPatient(null, r["CardNO"]);
+                if (cardPatient == null || HisData.Attr(cardPatient, "PatientID") != patientId)
+                {
+                    return Failure(null, "卡号与挂号信息不符");
+                }
+            }
+            List<Req> items = r.Items();
+            decimal amount = items.Sum(i => HisData.ParseMoney(i["Amount"]));
+            if (items.Count == 0 || amount <= 0m)
+            {
+                return Failure(null, "缴费金额必须大于0");
+            }
+            string posTransNo = items[0]["POSTransNO"];
+            if (!string.IsNullOrEmpty(posTransNo) && register.Elements("Payment").Any(x => HisData.Attr(x, "POSTransNO") == posTransNo))
+            {
+                return Failure(null, "交易流水号重复：" + posTransNo);
+            }
+            decimal owed = register.Elements("Fee").Sum(f => HisData.Money(f, "Amount"))
+                           - register.Elements("Payment").Sum(x => HisData.Money(x, "Amount"));
+            if (amount > owed)
+            {
+                return Failure(null, "缴费金额" + HisData.Format(amount) + "超过待缴金额" + HisData.Format(owed));
+            }
+            string serial = HisData.NextSerial("SF", "TranSerialNO");
+            string time = HisData.Now();
+            register.Add(new XElement("Payment",
+                new XAttribute("TranSerialNO", serial),
+                new XAttribute("TranTime", time),
+                new XAttribute("Amount", HisData.Format(amount)),
+                new XAttribute("PayTypeID", items[0]["PayTypeID"]),
+                new XAttribute("POSTransNO", posTransNo),
+                new XAttribute("UserID", r["UserID"])));
+            return Success(
+                new XElement("TranSerialNO", serial),
+                new XElement("TranTime", time),
+                new XElement("SendWin", HisData.Attr(register, "SendWin")),
+                new XElement("Balance", HisData.Format(owed - amount)));
+        }
+
+        #endregion
+
         #region reports (6001-6008)
 
         private static XElement FindReport(string section, string reportId)
@@ -680,7 +752,8 @@ namespace HisStandIn
         }
 
         /// <summary>
-        /// 6005 examination report detail (ReportID, ReportNum): its text lines.
+        /// 6005 examination report detail (ReportID, ReportNum): the report with its print flag,
+        /// its text lines (List1: Content, findings) and its conclusion lines (List2: Conclusion).
         /// </summary>
         private static XElement QueryExaminationDetail(Req r)
         {
@@ -689,7 +762,12 @@ namespace HisStandIn
             {
                 return Failure(null, "未找到检查报告：" + r["ReportID"]);
             }
-            return Success(List(x.Elements("Content").Select(c => Item(new XElement("Content", c.Value)))));
+            return Success(
+                Copy(x, "ReportID", "ReportTime", "ReportClass", "ReportNum", "BillDept", "BillDoctor", "TestDate",
+                    "ReportDoctor", "Diagnose", "ItemName", "Way", "Description", "Impression"),
+                new XElement("IsPrinted", HisData.Attr(x, "Printed")),
+                new XElement("List1", x.Elements("Content").Select(c => Item(new XElement("Content", c.Value)))),
+                new XElement("List2", x.Elements("Conclusion").Select(c => Item(new XElement("Content", c.Value)))));
         }
 
         /// <summary>
