@@ -56,6 +56,7 @@ namespace MedicalManage.Tests
             Assert.Equal("0", (string)detail["Result"]);
             Assert.Equal("L0001", (string)detail["ReportID"]);
             Assert.Equal("张三", (string)detail["PatientName"]);
+            Assert.Equal("检验科", (string)detail["ReportSection"]);
             Assert.Equal(new[] { "WBC", "RBC", "HGB" }, detail["list"].Select(i => (string)i["ItemCode"]).ToArray());
             Assert.Equal("11.2", (string)detail["list"][0]["ItemValue"]);
         }

@@ -459,7 +459,7 @@ namespace MedicalManage.Service.His.Base
                     // 结论
                     output.Remark = outresponse.Remark;
                     // 报出科室
-                    output.ResultID = outresponse.ReportSection;
+                    output.ReportSection = outresponse.ReportSection;
                     // 患者类型
                     output.PatientType = outresponse.PatientType;
                     // 条形码
