@@ -149,6 +149,19 @@ namespace MedicalManage.Tests
         }
 
         [Fact]
+        public void DownloadedAlipayBillIsConvertedAndSavedForItsDay()
+        {
+            string outTradeNo = NewOutTradeNo();
+            BarCodePay(outTradeNo, "zfb");
+            TradeStore.MarkPaid(outTradeNo);
+            string day = DateTime.Now.ToString("yyyy-MM-dd");
+
+            QRPaySaveBillOutput saved = new Hospital_XXXX().SaveQRPayBill(new QRPaySaveBillInput { BillDate = day, PayType = EnumQRPay.alipay });
+            Assert.Equal("0", saved.Result);
+            Assert.Equal(day, Scalar("select bill_date from alipay_bill where out_trade_no = @p", outTradeNo));
+        }
+
+        [Fact]
         public void P7UploadBillsStoresTheBillsAndRefusesUnreadableInput()
         {
             string transNo = NewOutTradeNo();
