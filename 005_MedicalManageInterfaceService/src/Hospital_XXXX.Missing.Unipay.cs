@@ -41,6 +41,50 @@ namespace MedicalManage.Interface.Service
         }
 
         /// <summary>
+        /// 向统一支付平台发送请求并按答复码填写结果：00000 交 onSuccess 处理，Message 取平台说明；
+        /// 10000、20000 为平台业务失败，Result "-2"，Message 为答复码与说明；其他答复只取说明。
+        /// 通讯、解析异常只记日志，Result 不变。
+        /// </summary>
+        /// <param name="method">日志中的方法名</param>
+        /// <param name="name">日志中的业务名</param>
+        /// <param name="output">要填写的结果</param>
+        /// <param name="prepare">在异常保护内补全请求（如金额换算），返回要发送的请求</param>
+        /// <param name="onSuccess">平台答复成功时填写结果</param>
+        private void UnipayPost<TRsp>(string method, string name, ResultBase output, Func<CommonReq> prepare, Action<TRsp> onSuccess)
+            where TRsp : CommonRsp
+        {
+            try
+            {
+                CommonReq req = prepare();
+                string respStr = new WebUtils().DoPost_Json(req.GetSignUrl(), NewTownJsonHelper.SerializeWithFormat(req), req.GetCharSet());
+                NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$" + method + "$" + name + " 结果：" + respStr);
+                TRsp respModel = NewTownJsonHelper.Convert<TRsp>(respStr, null);
+                if (respModel == null || string.IsNullOrEmpty(respModel.respCode))
+                {
+                    return;
+                }
+                if (respModel.respCode == "00000")
+                {
+                    onSuccess(respModel);
+                    output.Message = respModel.respMsg;
+                }
+                else if (respModel.respCode == "10000" || respModel.respCode == "20000")
+                {
+                    output.Message = string.Format("{0} {1}", respModel.respCode, respModel.respMsg);
+                    output.Result = "-2";
+                }
+                else
+                {
+                    output.Message = respModel.respMsg;
+                }
+            }
+            catch (Exception e)
+            {
+                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$" + method + "$" + name + "调用异常：" + e);
+            }
+        }
+
+        /// <summary>
         /// 统一支付平台的支付类型：支付宝（含刷脸付）"0"，微信（含刷脸付）"1"，银联 "2"
         /// （与平台配置接口的 type 相同）；其他支付方式不带支付类型（null）
         /// </summary>
@@ -161,53 +205,31 @@ namespace MedicalManage.Interface.Service
             req.subject = input.Subject;
             req.body = input.Body;
             req.operator_id = string.IsNullOrEmpty(input.OperatorId) ? input.Terminal : input.OperatorId;
-            try
+            UnipayPost<barcodepayRsp>("NeusoftUnipayBarCodePayRequest", "统一支付条码付", output, () =>
             {
                 req.total_amount = DecimalConvertToLong12(input.TotalAmount);
-                string requestContent = NewTownJsonHelper.SerializeWithFormat(req);
-                var web = new WebUtils();
-                var respStr = web.DoPost_Json(req.GetSignUrl(), requestContent, req.GetCharSet());
-                NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayBarCodePayRequest$统一支付条码付 结果：" + respStr);
-                barcodepayRsp respModel = NewTownJsonHelper.Convert<barcodepayRsp>(respStr, null);
-                if (respModel != null && !string.IsNullOrEmpty(respModel.respCode))
-                {
-                    if (respModel.respCode == "00000")
-                    {
-                        output.TradeNo = respModel.trade_no;
-                        output.OpenId = respModel.buyer_id;
-                        if (!string.IsNullOrEmpty(respModel.total_amount))
-                        {
-                            output.TotalAmount = Long12ConvertToDecimal(respModel.total_amount);
-                        }
-                        string tradeState = (respModel.trade_state ?? string.Empty).Trim().ToUpper();
-                        if (tradeState == "SUCCESS")
-                        {
-                            output.TradeSuccess = true;
-                            output.PaymentAmount = string.IsNullOrEmpty(respModel.amount) ? output.TotalAmount : Long12ConvertToDecimal(respModel.amount);
-                            output.Result = "0";
-                        }
-                        else if (tradeState == "USERPAYING")
-                        {
-                            // Accepted: the payer still has to confirm, the kiosk queries the order.
-                            output.Result = "0";
-                        }
-                        output.Message = respModel.respMsg;
-                    }
-                    else if (respModel.respCode == "10000" || respModel.respCode == "20000")
-                    {
-                        output.Message = string.Format("{0} {1}", respModel.respCode, respModel.respMsg);
-                        output.Result = "-2";
-                    }
-                    else
-                    {
-                        output.Message = respModel.respMsg;
-                    }
-                }
-            }
-            catch (Exception e)
+                return req;
+            }, respModel =>
             {
-                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayBarCodePayRequest$统一支付条码付调用异常：" + e);
-            }
+                output.TradeNo = respModel.trade_no;
+                output.OpenId = respModel.buyer_id;
+                if (!string.IsNullOrEmpty(respModel.total_amount))
+                {
+                    output.TotalAmount = Long12ConvertToDecimal(respModel.total_amount);
+                }
+                string tradeState = (respModel.trade_state ?? string.Empty).Trim().ToUpper();
+                if (tradeState == "SUCCESS")
+                {
+                    output.TradeSuccess = true;
+                    output.PaymentAmount = string.IsNullOrEmpty(respModel.amount) ? output.TotalAmount : Long12ConvertToDecimal(respModel.amount);
+                    output.Result = "0";
+                }
+                else if (tradeState == "USERPAYING")
+                {
+                    // Accepted: the payer still has to confirm, the kiosk queries the order.
+                    output.Result = "0";
+                }
+            });
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayBarCodePayRequest$统一支付条码付 输出参数 ：" + output);
             return output;
         }
@@ -237,42 +259,20 @@ namespace MedicalManage.Interface.Service
             req.subject = input.Subject;
             req.body = string.IsNullOrEmpty(input.Body) ? input.Subject : input.Body;
             req.operator_id = string.IsNullOrEmpty(input.operatorId) ? input.Terminal : input.operatorId;
-            try
+            UnipayPost<precreateRsp>("NeusoftUnipayOrderPreCreate", "统一支付预下单", output, () =>
             {
                 req.total_amount = DecimalConvertToLong12(input.TotalAmount);
-                string requestContent = NewTownJsonHelper.SerializeWithFormat(req);
-                var web = new WebUtils();
-                var respStr = web.DoPost_Json(req.GetSignUrl(), requestContent, req.GetCharSet());
-                NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderPreCreate$统一支付预下单 结果：" + respStr);
-                precreateRsp respModel = NewTownJsonHelper.Convert<precreateRsp>(respStr, null);
-                if (respModel != null && !string.IsNullOrEmpty(respModel.respCode))
-                {
-                    if (respModel.respCode == "00000")
-                    {
-                        // A success answer without a code leaves Result "-1": there is nothing to show.
-                        if (!string.IsNullOrEmpty(respModel.code_url))
-                        {
-                            output.CodeUrl = respModel.code_url;
-                            output.TradeNo = respModel.trade_no;
-                            output.Result = "0";
-                        }
-                        output.Message = respModel.respMsg;
-                    }
-                    else if (respModel.respCode == "10000" || respModel.respCode == "20000")
-                    {
-                        output.Message = string.Format("{0} {1}", respModel.respCode, respModel.respMsg);
-                        output.Result = "-2";
-                    }
-                    else
-                    {
-                        output.Message = respModel.respMsg;
-                    }
-                }
-            }
-            catch (Exception e)
+                return req;
+            }, respModel =>
             {
-                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderPreCreate$统一支付预下单调用异常：" + e);
-            }
+                // A success answer without a code leaves Result "-1": there is nothing to show.
+                if (!string.IsNullOrEmpty(respModel.code_url))
+                {
+                    output.CodeUrl = respModel.code_url;
+                    output.TradeNo = respModel.trade_no;
+                    output.Result = "0";
+                }
+            });
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderPreCreate$统一支付预下单 输出参数 ：" + output);
             return output;
         }
@@ -405,56 +405,31 @@ namespace MedicalManage.Interface.Service
             req.store_id = cfg.store_id;
             req.out_trade_no = input.OutTradeNo;
             req.trade_no = input.TradeNo;
-            try
+            UnipayPost<orderqueryRsp>("NeusoftUnipayOrderQuery", "统一支付订单查询", output, () => req, respModel =>
             {
-                string requestContent = NewTownJsonHelper.SerializeWithFormat(req);
-                var web = new WebUtils();
-                var respStr = web.DoPost_Json(req.GetSignUrl(), requestContent, req.GetCharSet());
-                NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderQuery$统一支付订单查询 结果：" + respStr);
-                orderqueryRsp respModel = NewTownJsonHelper.Convert<orderqueryRsp>(respStr, null);
-                if (respModel != null && !string.IsNullOrEmpty(respModel.respCode))
+                if (!string.IsNullOrEmpty(respModel.out_trade_no))
                 {
-                    if (respModel.respCode == "00000")
-                    {
-                        if (!string.IsNullOrEmpty(respModel.out_trade_no))
-                        {
-                            output.OutTradeNo = respModel.out_trade_no;
-                        }
-                        if (!string.IsNullOrEmpty(respModel.trade_no))
-                        {
-                            output.TradeNo = respModel.trade_no;
-                        }
-                        output.TradeStatus = respModel.trade_state;
-                        output.TradeSuccess = string.Compare(respModel.trade_state, "SUCCESS", StringComparison.OrdinalIgnoreCase) == 0;
-                        if (!string.IsNullOrEmpty(respModel.total_amount))
-                        {
-                            output.TotalAmount = Long12ConvertToDecimal(respModel.total_amount);
-                        }
-                        if (!string.IsNullOrEmpty(respModel.amount))
-                        {
-                            output.PaymentAmount = Long12ConvertToDecimal(respModel.amount);
-                        }
-                        output.BuyerId = respModel.buyer_id;
-                        output.OpenId = respModel.buyer_id;
-                        output.PaymentTime = respModel.pay_time;
-                        output.Result = "0";
-                        output.Message = respModel.respMsg;
-                    }
-                    else if (respModel.respCode == "10000" || respModel.respCode == "20000")
-                    {
-                        output.Message = string.Format("{0} {1}", respModel.respCode, respModel.respMsg);
-                        output.Result = "-2";
-                    }
-                    else
-                    {
-                        output.Message = respModel.respMsg;
-                    }
+                    output.OutTradeNo = respModel.out_trade_no;
                 }
-            }
-            catch (Exception e)
-            {
-                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderQuery$统一支付订单查询调用异常：" + e);
-            }
+                if (!string.IsNullOrEmpty(respModel.trade_no))
+                {
+                    output.TradeNo = respModel.trade_no;
+                }
+                output.TradeStatus = respModel.trade_state;
+                output.TradeSuccess = string.Compare(respModel.trade_state, "SUCCESS", StringComparison.OrdinalIgnoreCase) == 0;
+                if (!string.IsNullOrEmpty(respModel.total_amount))
+                {
+                    output.TotalAmount = Long12ConvertToDecimal(respModel.total_amount);
+                }
+                if (!string.IsNullOrEmpty(respModel.amount))
+                {
+                    output.PaymentAmount = Long12ConvertToDecimal(respModel.amount);
+                }
+                output.BuyerId = respModel.buyer_id;
+                output.OpenId = respModel.buyer_id;
+                output.PaymentTime = respModel.pay_time;
+                output.Result = "0";
+            });
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderQuery$统一支付订单查询 输出参数 ：" + output);
             return output;
         }
@@ -577,39 +552,14 @@ namespace MedicalManage.Interface.Service
             }
             req.store_id = cfg.store_id;
             req.out_trade_no = input.OutTradeNo;
-            try
+            UnipayPost<ordercancelRsp>("NeusoftUnipayOrderCancel", "统一支付订单撤销", output, () => req, respModel =>
             {
-                string requestContent = NewTownJsonHelper.SerializeWithFormat(req);
-                var web = new WebUtils();
-                var respStr = web.DoPost_Json(req.GetSignUrl(), requestContent, req.GetCharSet());
-                NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderCancel$统一支付订单撤销 结果：" + respStr);
-                ordercancelRsp respModel = NewTownJsonHelper.Convert<ordercancelRsp>(respStr, null);
-                if (respModel != null && !string.IsNullOrEmpty(respModel.respCode))
+                // The call was accepted; the cancel itself is done only with trade_state SUCCESS.
+                if (string.Compare(respModel.trade_state, "SUCCESS", StringComparison.OrdinalIgnoreCase) == 0)
                 {
-                    if (respModel.respCode == "00000")
-                    {
-                        // The call was accepted; the cancel itself is done only with trade_state SUCCESS.
-                        if (string.Compare(respModel.trade_state, "SUCCESS", StringComparison.OrdinalIgnoreCase) == 0)
-                        {
-                            output.Result = "0";
-                        }
-                        output.Message = respModel.respMsg;
-                    }
-                    else if (respModel.respCode == "10000" || respModel.respCode == "20000")
-                    {
-                        output.Message = string.Format("{0} {1}", respModel.respCode, respModel.respMsg);
-                        output.Result = "-2";
-                    }
-                    else
-                    {
-                        output.Message = respModel.respMsg;
-                    }
+                    output.Result = "0";
                 }
-            }
-            catch (Exception e)
-            {
-                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderCancel$统一支付订单撤销调用异常：" + e);
-            }
+            });
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayOrderCancel$统一支付订单撤销 输出参数 ：" + output);
             return output;
         }
@@ -732,47 +682,22 @@ namespace MedicalManage.Interface.Service
             req.store_id = cfg.store_id;
             req.out_trade_no = input.OutTradeNo;
             req.out_refund_no = input.OutRequestNo;
-            try
+            UnipayPost<refundqueryRsp>(method, "退款查询接口", output, () => req, respModel =>
             {
-                string requestContent = MelvoBexJsonHelper.SerializeWithFormat(req);
-                var web = new WebUtils();
-                var respStr = web.DoPost_Json(req.GetSignUrl(), requestContent, req.GetCharSet());
-                NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$" + method + "$退款查询接口 结果：" + respStr);
-                refundqueryRsp respModel = MelvoBexJsonHelper.Convert<refundqueryRsp>(respStr);
-                if (respModel != null && !string.IsNullOrEmpty(respModel.respCode))
+                output.Result = "0";
+                if (string.Compare(respModel.trade_state, "SUCCESS", StringComparison.OrdinalIgnoreCase) == 0)
                 {
-                    if (respModel.respCode == "00000")
+                    output.TradeState = true;
+                    if (!string.IsNullOrEmpty(respModel.out_refund_no))
                     {
-                        output.Result = "0";
-                        if (string.Compare(respModel.trade_state, "SUCCESS", StringComparison.OrdinalIgnoreCase) == 0)
-                        {
-                            output.TradeState = true;
-                            if (!string.IsNullOrEmpty(respModel.out_refund_no))
-                            {
-                                output.OutRefundNo = respModel.out_refund_no;
-                            }
-                            if (!string.IsNullOrEmpty(respModel.amount))
-                            {
-                                output.RefundAmount = Long12ConvertToDecimal(respModel.amount);
-                            }
-                        }
-                        output.Message = respModel.respMsg;
+                        output.OutRefundNo = respModel.out_refund_no;
                     }
-                    else if (respModel.respCode == "10000" || respModel.respCode == "20000")
+                    if (!string.IsNullOrEmpty(respModel.amount))
                     {
-                        output.Message = string.Format("{0} {1}", respModel.respCode, respModel.respMsg);
-                        output.Result = "-2";
-                    }
-                    else
-                    {
-                        output.Message = respModel.respMsg;
+                        output.RefundAmount = Long12ConvertToDecimal(respModel.amount);
                     }
                 }
-            }
-            catch (Exception e)
-            {
-                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$" + method + "$退款查询接口调用异常：" + e);
-            }
+            });
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$" + method + "$退款查询接口 输出参数 ：" + output);
             return output;
         }
@@ -895,38 +820,13 @@ namespace MedicalManage.Interface.Service
             req.serverURL = cfg.ZfbFaceAuthUrl;
             req.mac = input.TermialMacAddress;
             req.store_id = cfg.store_id;
-            string requestContent = NewTownJsonHelper.SerializeWithFormat(req);
-            try
+            UnipayPost<androidfacepaystarRsp>("NeusoftUnipayFacePayStar_Android", "开启刷脸支付", output, () => req, respModel =>
             {
-                var web = new WebUtils();
-                var respStr = web.DoPost_Json(req.GetSignUrl(), requestContent, req.GetCharSet());
-                NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayFacePayStar_Android$开启刷脸支付 结果：" + respStr);
-                androidfacepaystarRsp respModel = NewTownJsonHelper.Convert<androidfacepaystarRsp>(respStr, null);
-                if (respModel != null && !string.IsNullOrEmpty(respModel.respCode))
+                if (respModel.android_mac == input.TermialMacAddress)
                 {
-                    if (respModel.respCode == "00000")
-                    {
-                        if (respModel.android_mac == input.TermialMacAddress)
-                        {
-                            output.Result = "0";
-                        }
-                        output.Message = respModel.respMsg;
-                    }
-                    else if (respModel.respCode == "10000" || respModel.respCode == "20000")
-                    {
-                        output.Message = string.Format("{0} {1}", respModel.respCode, respModel.respMsg);
-                        output.Result = "-2";
-                    }
-                    else
-                    {
-                        output.Message = respModel.respMsg;
-                    }
+                    output.Result = "0";
                 }
-            }
-            catch (Exception e)
-            {
-                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$NeusoftUnipayFacePayStar_Android$开启刷脸支付：" + e);
-            }
+            });
             return output;
         }
 
