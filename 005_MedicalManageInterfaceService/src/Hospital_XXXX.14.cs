@@ -596,7 +596,7 @@ namespace MedicalManage.Interface.Service
                                 // Bill content comes inline and is saved under the file name the
                                 // gateway provides.
                                 var bankPath = Path.Combine(path, response.billFileName);
-                                var billResult = SaveChinaUnipayBill(bankPath, response.billData);
+                                SaveBill(bankPath, response.billData);
 
                                 SaveChinaUnipayBill(input.BillDate, sellerName, bankPath);
                             }

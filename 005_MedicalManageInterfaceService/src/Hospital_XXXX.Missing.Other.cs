@@ -798,22 +798,6 @@ namespace MedicalManage.Interface.Service
             return filePath;
         }
 
-        /// <summary>
-        /// 保存银联对账单内容到文件
-        /// </summary>
-        /// <param name="billPath">对账单文件</param>
-        /// <param name="billBody">对账单内容</param>
-        /// <returns>0 已保存；-1 没有对账单内容</returns>
-        private int SaveChinaUnipayBill(string billPath, string billBody)
-        {
-            if (string.IsNullOrEmpty(billBody))
-            {
-                return -1;
-            }
-            SaveBill(billPath, billBody);
-            return 0;
-        }
-
         #endregion
 
         #region 挂号医生
