@@ -73,6 +73,26 @@ namespace MedicalManage.Interface.BLL.Service
         }
 
         /// <summary>
+        /// 执行查询，结果装入表
+        /// </summary>
+        /// <param name="sql">SQL</param>
+        /// <param name="args">参数名与值成对排列</param>
+        /// <returns>结果表</returns>
+        public static DataTable Table(string sql, params object[] args)
+        {
+            DataTable table = new DataTable();
+            using (IDbConnection conn = DBClient.GetDBConnection())
+            {
+                conn.Open();
+                using (IDataReader reader = Command(conn, null, sql, args).ExecuteReader())
+                {
+                    table.Load(reader);
+                }
+            }
+            return table;
+        }
+
+        /// <summary>
         /// 在一个事务中执行若干语句；任何一句失败则回滚并抛出
         /// </summary>
         /// <param name="work">用命令工厂执行各语句</param>

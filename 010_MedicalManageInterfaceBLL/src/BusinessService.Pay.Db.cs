@@ -3,13 +3,12 @@ using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.IO;
-using MedicalManage.Interface.DAL;
 
 namespace MedicalManage.Interface.BLL.Service
 {
     /// <summary>
     /// 支付记录的数据访问
-    /// 经 DBClient 连接 MariaDB；SQL 中的 @p0、@p1… 依次取参数值
+    /// 经 BusinessServiceBaseDb 执行；SQL 中的 @p0、@p1… 依次取参数值
     /// </summary>
     internal static class BusinessServicePayDb
     {
@@ -21,11 +20,7 @@ namespace MedicalManage.Interface.BLL.Service
         /// <returns>影响的行数</returns>
         public static int Execute(string sql, params object[] args)
         {
-            using (IDbConnection conn = DBClient.GetDBConnection())
-            {
-                conn.Open();
-                return Command(conn, null, sql, args).ExecuteNonQuery();
-            }
+            return BusinessServiceBaseDb.Execute(sql, Named(args));
         }
 
         /// <summary>
@@ -36,16 +31,7 @@ namespace MedicalManage.Interface.BLL.Service
         /// <returns>结果表</returns>
         public static DataTable Query(string sql, params object[] args)
         {
-            using (IDbConnection conn = DBClient.GetDBConnection())
-            {
-                conn.Open();
-                using (IDataReader reader = Command(conn, null, sql, args).ExecuteReader())
-                {
-                    DataTable table = new DataTable();
-                    table.Load(reader);
-                    return table;
-                }
-            }
+            return BusinessServiceBaseDb.Table(sql, Named(args));
         }
 
         /// <summary>
@@ -54,32 +40,21 @@ namespace MedicalManage.Interface.BLL.Service
         /// <param name="work">以 (sql, 参数) 执行一条语句并返回影响行数的方法为参数</param>
         public static void InTransaction(Action<Func<string, object[], int>> work)
         {
-            using (IDbConnection conn = DBClient.GetDBConnection())
-            {
-                conn.Open();
-                IDbTransaction tran = conn.BeginTransaction();
-                try
-                {
-                    work((sql, args) => Command(conn, tran, sql, args).ExecuteNonQuery());
-                    tran.Commit();
-                }
-                catch
-                {
-                    tran.Rollback();
-                    throw;
-                }
-            }
+            BusinessServiceBaseDb.InTransaction(command => work((sql, args) => command(sql, Named(args)).ExecuteNonQuery()));
         }
 
-        private static IDbCommand Command(IDbConnection conn, IDbTransaction tran, string sql, object[] args)
+        /// <summary>
+        /// 参数值依次命名为 @p0、@p1…，成为参数名与值的对
+        /// </summary>
+        private static object[] Named(object[] args)
         {
-            IDbCommand cmd = tran == null ? DBClient.GetDBCommand(conn) : DBClient.GetDBCommand(conn, tran);
-            cmd.CommandText = sql;
-            for (int i = 0; args != null && i < args.Length; i++)
+            object[] pairs = new object[args == null ? 0 : args.Length * 2];
+            for (int i = 0; i < pairs.Length / 2; i++)
             {
-                cmd.Parameters.Add(DBClient.GetDBParameter("@p" + i, args[i]));
+                pairs[2 * i] = "@p" + i;
+                pairs[2 * i + 1] = args[i];
             }
-            return cmd;
+            return pairs;
         }
 
         /// <summary>
