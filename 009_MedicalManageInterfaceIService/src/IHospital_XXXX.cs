@@ -30,7 +30,7 @@ namespace MedicalManage.Interface.IService
     /// <summary>
     /// 医院业务服务接口
     /// </summary>
-    public interface IHospital_XXXX
+    public interface IHospital_XXXX : Base.IHospital
     {
         WeChatBillDownloadOutput WeChatBillDownload(WeChatBillDownloadInput input);
         WeChatOrderInfoOutput GetWeChatOrderInfoFromOutTradeNo(string outTradeNo);
@@ -113,7 +113,6 @@ namespace MedicalManage.Interface.IService
         BaseList<CheckUserHaveCardOut> CheckUserHaveCard(string patientIDCardNo, string terminalCode);
         ResultBase BindBankCard(BindBankCardIn input);
         ResultBase UnBindBankCard(BindBankCardIn input);
-        ResultBase GenerateSN();
         QueryPatientInfoOut QueryPatientInfoCommonModify(QueryPatientInfoIn input);
         QueryPatientInfoOutInHospital QueryInHospitalPatientInfoModify(QueryPatientInfoIn input);
         OnlineQueryPersonOutput OnlineQueryPerson(OnlineQueryCardInfoInput input);
@@ -123,8 +122,6 @@ namespace MedicalManage.Interface.IService
         BaseList<QueryPrepaymentRecordListOut> QueryPrepaymentRecordList(QueryPrepaymentRecordListIn input);
         ResultBase DoCheckCardPassword(DoCheckCardPasswordIn input);
         QuerySiOutpuParamOut GetSiOutputParamForOnline(string id, string openid, string yibao, string zifei);
-        ResultBase YBGetDiseaseInfo(GetDiseaseInfoIn input);
-        ResultBase YBGetDiseaseBalance(GetDiseaseBalanceIn input);
         ResultBase SendAssistantMsg(MedicalAssistantInitParam input);
         ResultBase OnlineQueryOPenid(OnlineQueryOpenidInput input);
         QRPayPreCreatOutput OnlineQRPayPreCreat(QRPayPreCreatInput input);
@@ -146,26 +143,9 @@ namespace MedicalManage.Interface.IService
         LockOrderOut LockOrder(LockOrderIn input);
         UnlockOrderOut UnlockOrder(UnlockOrderIn input);
         RegSignOut RegSign(RegSignIn input);
-        ResultBase HSYY(HSYYIn input);
-        BaseList<QueryToPayRegInfoOut> QueryToPayRegInfoList(QueryToPayRegInfoIn input);
-        BaseList<QueryToPayRecipeInfoOut> QueryToPayRecipeInfoList(QueryToPayRecipeInfoIn input);
-        BaseList<QueryToPayRecipeDetailInfoOut> QueryToPayRecipeDetailInfoList(QueryToPayRecipeDetailInfoIn input);
         BaseList<QueryToPayRecipeDetailInfoOut> QueryToPayRecipeDetailInfoSI_List(QueryToPayRecipeDetailInfoIn input);
-        QueryPrePaymentCostOut QueryPrePaymentCost(QueryPrePaymentCostIn input);
         BaseList<GetStaffDiscountOut> GetStaffDiscount(GetStaffDiscountIn input);
-        DoPayOut DoPay(DoPayIn input);
-        BaseList<QueryPaymentRecordOut> QueryPaymentRecordList(QueryPaymentRecordIn input);
-        BaseList<QueryPaymentDetailRecordOut> QueryPaymentDetailRecordList(QueryPaymentDetailRecordIn input);
-        DoPrePayInHospitalOut DoPrePayInHospital(DoPrePayInHospitalIn input);
-        BaseList<QueryInHospitalPrePayRecordOut> QueryInHospitalPrePayRecord(QueryInHospitalPrePayRecordIn input);
-        QueryInHospitalPayRecordOut QueryInHospitalPayRecord(QueryInHospitalPayRecordIn input);
-        DoPayInHospitalOut DoPayInHospital(DoPayInHospitalIn input);
-        BaseList<QueryInHospitalPayRecordListOut> QueryInHospitalPayRecordList(QueryInHospitalPayRecordListIn input);
-        BaseList<QueryInHospitalPayRecordDetailOut> QueryInHospitalPayRecordDetail(QueryInHospitalPayRecordDetailIn input);
         UpdateInHospitaPayRecordlPrintOut UpdateInHospitaPayRecordlPrintStatus(UpdateInHospitaPayRecordlPrintStatusIn input);
-        QueryLeaveHospitalPayRecordListOut QueryLeaveHospitalPayRecordList(QueryLeaveHospitalPayRecordListIn input);
-        BaseList<QueryLeaveHospitalPayRecordDetailOut> QueryLeaveHospitalPayRecordDetail(QueryLeaveHospitalPayRecordDetailIn input);
-        UpdateLeaveHospitalPayRecordlPrintStatusOut UpdateLeaveHospitalPayRecordlPrintStatus(UpdateLeaveHospitalPayRecordlPrintStatusIn input);
         DoClearNoteBoxOut DoClearNoteBox(DoClearNoteBoxIn input);
         ResultBase GetLatestClearInfo(GetLatestClearInfoIn input);
         GetCreateCardRecordInfoOut GetCreateCardRecordInfo(GetCreateCardRecordInfoIn input);
@@ -200,15 +180,9 @@ namespace MedicalManage.Interface.IService
         WeChatRefundQueryOutput WeChatRefundQueryRequest(WeChatRefundQueryInput input);
         WeChatCancelOrderOutput WeChatCancelOrderRequest(WeChatCancelOrderInput input);
         void RaiseEvent(string messager, string logType, string UserID);
-        ResultBase QueryHISTime(string terminalCode, string version);
         QueryPatientInfoOut QueryPatientInfoCommon(QueryPatientInfoIn input);
-        QueryPatientInfoOut QueryPatientInfoByIdNO(string patientIDCardNo, string terminalCode);
-        QueryPatientInfoOut QueryPatientInfoByPatientNO(string patientNO, string terminalCode);
         QueryPatientInfoOut QueryPatientInfoByTelNo(string telNo, string picBase64, string termianalCode);
-        DoCreatCardInfoOut DoCreatCardInfo(DoCreatCardInfoIn input);
         ResultBase UpdateCardInfo(DoCreatCardInfoIn input);
-        BaseList<QueryExaminationRecordOut> QueryExaminationRecordList(QueryExaminationRecordIn input);
-        QueryExaminationDetailRecordOut QueryExaminationDetailRecordList(QueryExaminationDetailRecordIn input);
         ResultBase UploadPrintData(UploadPrintDataIn input);
         ResultBase UpdatePrintData(UpdatePrintDataIn input);
         BindAccompanyCardOutput BindAccompanyCard(BindAccompanyCardInput input);
