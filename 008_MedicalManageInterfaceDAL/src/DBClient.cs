@@ -42,13 +42,13 @@ namespace MedicalManage.Interface.DAL
         }
 
         /// <summary>
-        /// 取得连接上的命令
+        /// 取得连接上的命令（SQL Server 的写法由 SqlServerDialectCommand 改成 MariaDB 的写法）
         /// </summary>
         /// <param name="conn">数据库连接</param>
         /// <returns>命令</returns>
         public static IDbCommand GetDBCommand(IDbConnection conn)
         {
-            return conn.CreateCommand();
+            return new SqlServerDialectCommand(conn.CreateCommand());
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace MedicalManage.Interface.DAL
         /// <returns>命令</returns>
         public static IDbCommand GetDBCommand(IDbConnection conn, IDbTransaction tran)
         {
-            IDbCommand cmd = conn.CreateCommand();
+            IDbCommand cmd = GetDBCommand(conn);
             cmd.Transaction = tran;
             return cmd;
         }

@@ -60,5 +60,17 @@ namespace MedicalManage.Tests
             Assert.Equal(serial, info.TerminalNum);
             Assert.Null(provider.GetTerminalInfoByCode("T0009").Result);
         }
+
+        [Fact]
+        public void GenerateSNEveryDayGivesConsecutiveNumbersAfterTodaysDate()
+        {
+            var provider = new SSMProvider();
+            string first = provider.GenerateSN_EveryDay().ReturnValue.ToString();
+            string second = provider.GenerateSN_EveryDay().ReturnValue.ToString();
+            string today = DateTime.Now.ToString(FormatHelper.DateFormatShort);
+            Assert.Matches("^" + today + @"\d{6}$", first);
+            Assert.Equal(long.Parse(first.Substring(8)) + 1, long.Parse(second.Substring(8)));
+            Assert.StartsWith(today, second);
+        }
     }
 }

@@ -178,13 +178,13 @@ namespace MedicalManage.Tests
             Assert.Contains("<ResultCode>-1</ResultCode>", new Bills().UploadBills("<Request><List>"));
         }
 
-        [Fact(Skip = "P8 cannot run on MariaDB: Hospital_XXXX.TemplateQrCodePay_CreatePaymentUrl needs a number from "
-                     + "Hospital_XXXX.GenerateSN -> BusinessService.GenerateSN_EveryDay -> SSMProvider.GenerateSN_EveryDay, whose "
-                     + "SQL-Server-only SQL (select top 1 ... with(nolock)) stays as written, so CreatePaymentUrl answers \"\".")]
+        [Fact]
         public void P8CreatePaymentUrlGivesTheQrCodeOfANewOrder()
         {
             string url = new OnlinePayment().CreatePaymentUrl("MZ0001", "P0001", "张三", "", "0.01", "op1", "");
             Assert.StartsWith("https://", url);
+            StandTrade trade = TradeStore.FindByTradeNo(url.Substring(url.LastIndexOf('/') + 1));
+            Assert.Matches("^T" + DateTime.Now.ToString("yyyyMMdd") + @"\d{6}$", trade.OutTradeNo);
             Assert.Equal("", new OnlinePayment().CreatePaymentUrl("", "P0001", "张三", "", "0.01", "op1", ""));
         }
 

@@ -90,7 +90,7 @@ namespace PayLib.AliPayF2F
         public object OrderQuery(object request)
         {
             JObject biz = Biz((AlipayRequest)request);
-            StandTrade trade = TradeStore.Find((string)biz["out_trade_no"]) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
+            StandTrade trade = TradeStore.Find((string)biz["out_trade_no"], Channel) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
             JObject node;
             if (trade == null)
             {
@@ -133,7 +133,7 @@ namespace PayLib.AliPayF2F
             }
             else
             {
-                StandTrade trade = TradeStore.Find((string)biz["out_trade_no"]) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
+                StandTrade trade = TradeStore.Find((string)biz["out_trade_no"], Channel) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
                 node = Success();
                 node["out_trade_no"] = trade.OutTradeNo;
                 node["trade_no"] = trade.TradeNo;
@@ -151,7 +151,7 @@ namespace PayLib.AliPayF2F
         public object RefundQuery(object request)
         {
             JObject biz = Biz((AlipayRequest)request);
-            StandTrade trade = TradeStore.Find((string)biz["out_trade_no"]) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
+            StandTrade trade = TradeStore.Find((string)biz["out_trade_no"], Channel) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
             JObject node = Success();
             if (trade != null)
             {
@@ -174,7 +174,7 @@ namespace PayLib.AliPayF2F
         public AlipayTradeCancelResponse OrderCancel(AlipayTradeCancelRequest request)
         {
             JObject biz = Biz(request);
-            StandTrade trade = TradeStore.Find((string)biz["out_trade_no"]) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
+            StandTrade trade = TradeStore.Find((string)biz["out_trade_no"], Channel) ?? TradeStore.FindByTradeNo((string)biz["trade_no"]);
             JObject node = Success();
             node["retry_flag"] = "N";
             if (trade != null)

@@ -105,9 +105,10 @@ namespace PayLib.Stand
         }
 
         /// <summary>
-        /// Returns the trade opened under this merchant order number, or null.
+        /// Returns the trade opened under this merchant order number, or null. With a channel, a
+        /// trade another channel opened is not there (each gateway knows only its own orders).
         /// </summary>
-        public static StandTrade Find(string outTradeNo)
+        public static StandTrade Find(string outTradeNo, string channel = null)
         {
             if (string.IsNullOrEmpty(outTradeNo))
             {
@@ -116,7 +117,8 @@ namespace PayLib.Stand
             lock (Gate)
             {
                 StandTrade trade;
-                return Trades.TryGetValue(outTradeNo, out trade) ? trade : null;
+                return Trades.TryGetValue(outTradeNo, out trade)
+                       && (string.IsNullOrEmpty(channel) || string.IsNullOrEmpty(trade.Channel) || trade.Channel == channel) ? trade : null;
             }
         }
 

@@ -54,7 +54,7 @@ namespace PayLib.WeChat
                 }
                 else
                 {
-                    StandTrade trade = TradeStore.Find(outTradeNo);
+                    StandTrade trade = TradeStore.Find(outTradeNo, Channel);
                     if (trade != null && trade.Paid)
                     {
                         rsp["result_code"] = "FAIL";
@@ -110,7 +110,7 @@ namespace PayLib.WeChat
             var rsp = Common(req);
             if (rsp["return_code"] == "SUCCESS")
             {
-                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no")) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
+                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no"), Channel) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
                 if (trade == null)
                 {
                     rsp["result_code"] = "FAIL";
@@ -153,7 +153,7 @@ namespace PayLib.WeChat
                 string error;
                 StandRefund refund = TradeStore.Refund(Get(req, "out_trade_no"), Get(req, "transaction_id"), Get(req, "out_refund_no"),
                                                        Money.FenToYuan(Get(req, "refund_fee")), out error);
-                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no")) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
+                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no"), Channel) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
                 rsp["out_trade_no"] = Get(req, "out_trade_no");
                 rsp["out_refund_no"] = Get(req, "out_refund_no");
                 if (refund != null)
@@ -196,7 +196,7 @@ namespace PayLib.WeChat
             var rsp = Common(req);
             if (rsp["return_code"] == "SUCCESS")
             {
-                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no")) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
+                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no"), Channel) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
                 StandRefund refund = trade == null ? null : TradeStore.FindRefund(trade.OutTradeNo, Get(req, "out_refund_no"));
                 if (refund == null)
                 {
@@ -226,7 +226,7 @@ namespace PayLib.WeChat
             var rsp = Common(req);
             if (rsp["return_code"] == "SUCCESS")
             {
-                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no"));
+                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no"), Channel);
                 if (trade != null && trade.Paid)
                 {
                     rsp["result_code"] = "FAIL";
@@ -253,7 +253,7 @@ namespace PayLib.WeChat
             var rsp = Common(req);
             if (rsp["return_code"] == "SUCCESS")
             {
-                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no")) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
+                StandTrade trade = TradeStore.Find(Get(req, "out_trade_no"), Channel) ?? TradeStore.FindByTradeNo(Get(req, "transaction_id"));
                 if (trade != null)
                 {
                     TradeStore.Cancel(trade.OutTradeNo);
