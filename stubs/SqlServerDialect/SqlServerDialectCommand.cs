@@ -14,8 +14,8 @@ namespace MedicalManage.Interface.DAL
     public sealed class SqlServerDialectCommand : IDbCommand
     {
         private static readonly Regex NoLock = new Regex(@"\s*with\s*\(\s*nolock\s*\)", RegexOptions.IgnoreCase);
-        private static readonly Regex Top = new Regex(@"^(\s*select\s+)top\s+(\d+)\s+(.*?)[\s;]*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-        private static readonly Regex IdentityAfterInsert = new Regex(@"^(\s*insert\s.*?)[\s;]*(select\s+@@identity)[\s;]*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex Top = new Regex(@"^(\s*select\s+)top\s+(\d+)\s+(.*?)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex IdentityAfterInsert = new Regex(@"^(\s*insert\s.*?)\s+(select\s+@@identity)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         private readonly IDbCommand _command;
 
@@ -27,7 +27,7 @@ namespace MedicalManage.Interface.DAL
         /// <summary>
         /// 把 SQL Server 的写法改成 MariaDB 的写法，其余原样
         /// </summary>
-        public static string Rewrite(string text)
+        private static string Rewrite(string text)
         {
             if (string.IsNullOrEmpty(text))
             {
