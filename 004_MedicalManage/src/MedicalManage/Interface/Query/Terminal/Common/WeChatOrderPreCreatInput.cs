@@ -56,7 +56,7 @@ namespace MedicalManage.Interface.Query.Terminal.Common
 		/// <summary>
 		/// 指定支付方式
 		/// </summary>
-		[QField(QFieldName = "operation", QFieldCNName = "指定支付方式")]
+		[QField(QFieldName = "limit_pay", QFieldCNName = "指定支付方式")]
 		public string limit_pay { get; set; }
 
 		/// <summary>
