@@ -216,7 +216,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         /// <summary>
         /// 挂号科室
         /// </summary>
-        [QField(QFieldCNName = "挂号科室", QFieldName = "DeptCode")]
+        [QField(QFieldCNName = "挂号科室", QFieldName = "DeptName")]
         public string DeptName { get; set; }
 
         /// <summary>
