@@ -18,7 +18,7 @@ namespace MedicalManage.Interface.Query.Terminal.Reg
         /// <summary>
         /// 选择一个预约挂号序号，锁定时候返回该字段，取消锁定和使用的时候需要这个字段
         /// </summary>
-        [QField(QFieldName = "TerminalCode", QFieldCNName = "锁定的挂号序号")]
+        [QField(QFieldName = "LockQueueNo", QFieldCNName = "锁定的挂号序号")]
         [Required(ErrorMessage = "空错误")]
         public string LockQueueNo { get; set; }
     }
