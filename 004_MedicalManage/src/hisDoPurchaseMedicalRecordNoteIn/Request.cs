@@ -109,6 +109,7 @@ namespace hisDoPurchaseMedicalRecordNoteIn
             Request temp = (Request)xmlSer.Deserialize(ms);
             this.TransCode = temp.TransCode;
             this.CardNO = temp.CardNO;
+            this.CardTypeID = temp.CardTypeID;
             this.RegDate = temp.RegDate;
             this.UserID = temp.UserID;
             this.List = temp.List;
