@@ -65,10 +65,8 @@ namespace hisQueryExaminationRecordListOut
         /// </summary>
         public void xmlToBean(string xmlStr)
         {
-            byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xmlStr);
-            MemoryStream stream = new MemoryStream(byteArray);
             XmlSerializer xs = new XmlSerializer(typeof(Response));
-            Response ts = (Response)xs.Deserialize(stream);
+            Response ts = (Response)xs.Deserialize(new StringReader(xmlStr));
             this.TransCode = ts.TransCode;
             this.ResultCode = ts.ResultCode;
             this.ErrorMsg = ts.ErrorMsg;
