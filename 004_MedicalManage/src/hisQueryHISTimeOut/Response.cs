@@ -56,7 +56,7 @@ namespace hisQueryHISTimeOut
 /// <param name="xmlStr"></param>
 		public void xmlToBean(string xmlStr)
 		{
-			System.IO.MemoryStream xmlMs = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(xmlStr));
+			System.IO.StringReader xmlMs = new System.IO.StringReader(xmlStr);
 			System.Xml.Serialization.XmlSerializer mySerializer=new System.Xml.Serialization.XmlSerializer(typeof (Response)); 
 			// Malformed XML or a root other than Response throws InvalidOperationException.
 			Response myPerson = (Response) mySerializer.Deserialize(xmlMs);
