@@ -81,10 +81,8 @@ namespace hisQueryToPayListOut
             // become null here. On malformed XML, Deserialize throws and this object is left
             // unchanged. A new property needs its own copy line.
             Response bean;
-            Byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xmlStr);
-            System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(byteArray);
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Response));
-            bean = (Response)serializer.Deserialize(memoryStream);
+            bean = (Response)serializer.Deserialize(new System.IO.StringReader(xmlStr));
             this.ResultCode = bean.ResultCode;
             this.ErrorMsg = bean.ErrorMsg;
             this.List = bean.List;
