@@ -92,6 +92,7 @@ namespace hisQueryToPayRegListIn
             this.TransCode = temp.TransCode;
             this.PatientID = temp.PatientID;
             this.UserID = temp.UserID;
+            this.NucleicCode = temp.NucleicCode;
             temp = null;
         }
     }
