@@ -295,9 +295,8 @@ namespace MedicalManage.Interface.Service.Base
         /// </summary>
         public ScheduleResultInfo GetSchedule()
         {
-            // The name sent back to the client is "schedule.mht", while the existence check below
-            // looks for "schedule.html" in the application base directory. The two names are set
-            // separately, so changing one does not change the other.
+            // The name sent back to the client is "schedule.mht", and the existence check below
+            // looks for the same file in the application base directory.
             string jsonName = "schedule.mht";
             ScheduleResultInfo scheduleResultInfo = new ScheduleResultInfo
             {
@@ -305,7 +304,7 @@ namespace MedicalManage.Interface.Service.Base
                 scheduleFileName = jsonName
             };
             // 文件地址
-            var jsonPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schedule.html");
+            var jsonPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, jsonName);
             // 判断排班文件是否存在
             var jsonExist = File.Exists(jsonPath);
             // Result stays "-1" unless the file exists. No other failure is reported, and this
