@@ -251,26 +251,26 @@ namespace MedicalManage.Interface.Service.Base
         /// <param name="itemClass"></param>
         public ResultBase SaveDrugInfo(string itemClass)
         {
-            // Nothing in this method ever assigns result, so callers get the default-constructed
-            // ResultBase whether the refresh succeeded or failed; only the log tells the two
-            // apart.
+            // result is only assigned in the catch, so callers get the default-constructed
+            // ResultBase when the refresh succeeded and Result "-1" when it failed.
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$SaveDrugInfo$更新药品非药品信息 start");
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$SaveDrugInfo$更新药品非药品信息 输入参数 类型 ：" + itemClass);
 
             ResultBase result = new ResultBase();//返回值
             try
             {
-                // Order matters: the local drug table is cleared before the new list is fetched.
-                // If the fetch or the insert throws, the catch only logs it and the table stays
-                // empty or partly filled until a later call succeeds.
+                // Order matters: the new list is fetched before the local drug table is cleared,
+                // so a failed fetch leaves the table untouched. If the insert throws, the catch
+                // logs it and marks the result as failed, and the table stays empty or partly
+                // filled until a later call succeeds.
+                // The two empty strings are passed as-is to QueryDrugList; only Address and
+                // itemClass narrow the query from this method.
+                BaseList<DrugInfo> ldSource = his.QueryDrugList(Address, itemClass, "", "");
+
                 baseService.DeleteInfo_DrugTable(itemClass);
                 // This log text is unrelated to the delete it follows; it is still the only sign
                 // in the log that the delete returned without throwing.
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$SaveDrugInfo$获取系统时间 更新软件版本号 成功");
-
-                // The two empty strings are passed as-is to QueryDrugList; only Address and
-                // itemClass narrow the query from this method.
-                BaseList<DrugInfo> ldSource = his.QueryDrugList(Address, itemClass, "", "");
 
                 // The first argument is the fixed string "0" on every call; the whole list from
                 // the query goes into the table in a single call.
@@ -280,6 +280,8 @@ namespace MedicalManage.Interface.Service.Base
             catch (Exception ex)
             {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$SaveDrugInfo$Exception： ", ex);
+                result.Result = "-1";
+                result.Message = "异常";
             }
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$SaveDrugInfo$更新药品非药品信息 输出参数 ：" + result);
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$SaveDrugInfo$更新药品非药品信息 end");
