@@ -399,17 +399,19 @@ namespace MedicalManage.Interface.Service.Base
             }
             else
             {
+                bool loaded = false;
                 try
                 {
                     inO = baseService.GetCodes(input.TypeName);
                     o.Result = inO.Result;
                     o.Message = inO.Message;
                     // Entries are copied one by one into o. If inO.list is null, the exception is
-                    // caught and the list that gets cached is empty.
+                    // caught and nothing is cached.
                     foreach (Code temp in inO.list)
                     {
                         o.list.Add(temp);
                     }
+                    loaded = true;
                 }
                 catch (Exception ex)
                 {
@@ -419,12 +421,11 @@ namespace MedicalManage.Interface.Service.Base
                 {
                     // Only a non-empty TypeName gets cached. A request without one always goes to
                     // baseService and its result is never stored under the bare prefix.
-                    if (!string.IsNullOrEmpty(input.TypeName))
+                    if (loaded && !string.IsNullOrEmpty(input.TypeName))
                     {
-                        // The finally block caches whatever o holds when the service call ends, so
-                        // a failed load is cached as well: an empty list with no Result. It stays
-                        // for 60 * 10 = 600 of the helper's time units before the service is asked
-                        // again.
+                        // The finally block caches o only when the service call completed, so a
+                        // failed load is not cached. It stays for 60 * 10 = 600 of the helper's
+                        // time units before the service is asked again.
                         RunTimeCacheHelp.insertCache(KeyName, o, 60 * 10);
                     }
                 }
