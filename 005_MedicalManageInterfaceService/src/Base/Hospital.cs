@@ -222,7 +222,7 @@ namespace MedicalManage.Interface.Service.Base
             MedicalManage.Interface.Query.Terminal.System.DoCheckPasswordOut output = new MedicalManage.Interface.Query.Terminal.System.DoCheckPasswordOut();
             try
             {
-                if (baseService.HasRight(operaterCode,terminalCode) || terminalCode == "")
+                if (baseService.HasRight(operaterCode,terminalCode))
                 {
                     ResultBase result = baseService.ValidateOperatorPassword(operaterCode, password);
                     output.Result = result.Result;
@@ -395,7 +395,7 @@ namespace MedicalManage.Interface.Service.Base
             ResultBase output = new ResultBase();
             try
             {
-                if (baseService.CherkerHasRight(operaterCode, terminalCode) || terminalCode == "")
+                if (baseService.CherkerHasRight(operaterCode, terminalCode))
                 {
                     output = baseService.ValidateCherkerPassword(operaterCode, password);
                     if ("0" == output.Result)
@@ -430,10 +430,10 @@ namespace MedicalManage.Interface.Service.Base
                     if (output.ReturnValue.ToString().ToLower() == "true")
                     {
                         result.ReturnValue = code;
+                        result.Result = "0";
                         break;
                     }
                 }
-                result.Result = "0";
             }
             return result;
         }
@@ -453,10 +453,10 @@ namespace MedicalManage.Interface.Service.Base
                     if (output.ReturnValue.ToString().ToLower() == "true")
                     {
                         result.ReturnValue = code;
+                        result.Result = "0";
                         break;
                     }
                 }
-                result.Result = "0";
             }
             return result;
         }
@@ -487,7 +487,7 @@ namespace MedicalManage.Interface.Service.Base
             if (result.Result == "0")
             {
                 string code = result.ReturnValue.ToString();
-                bool _hasRight = _baseService.HasRight(code, terminalCode);
+                bool _hasRight = _baseService.CherkerHasRight(code, terminalCode);
 
                 if (_hasRight)
                 {
