@@ -196,6 +196,7 @@ namespace MedicalManage.Interface.Service
                     if (_result.result_code.ToUpper() == "SUCCESS")
                     {
                         _output.transaction_id = _result.transaction_id;
+                        _output.cash_fee = _result.cash_fee;
                         _output.Result = "0";
                     }
                     NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$WeChatBarCodePayOutput 条码付请求接口 请求成功 ：" + _output);
@@ -486,8 +487,7 @@ namespace MedicalManage.Interface.Service
             };
             WeChatBarCodePayOutput f2fOutput = WeChatBarCodePay(_f2fInput);
             // The requested amount in fen is written back onto the output so the conversion below
-            // works from what was actually sent. Only cash_fee comes from the pay result, and this
-            // method never sets it from the provider response.
+            // works from what was actually sent. Only cash_fee comes from the pay result.
             f2fOutput.total_fee = _f2fInput.TotalFee;
             decimal totoAmount = new decimal(0);
             decimal cash_fee = new decimal(0);
