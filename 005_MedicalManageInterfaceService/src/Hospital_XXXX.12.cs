@@ -498,7 +498,11 @@ namespace MedicalManage.Interface.Service
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$QRPayPreCreatRequest$Exception： ", ex);
             }
 
-            result.Result = "0";
+            if (result.Result != "-1")
+            {
+                result.Result = "0";
+            }
+
             // 记录执行日志
             NeuLogger.Debug(LogTypeConstant.LogTypeService + "$" + Address + "$QRPayPreCreatRequest预下单请求接口 输出参数 ：" + NewTownJsonHelper.Serialize(result));
             // 返回结果
