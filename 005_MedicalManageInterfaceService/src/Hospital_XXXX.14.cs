@@ -192,7 +192,7 @@ namespace MedicalManage.Interface.Service
                         }
                         else if (response.respCode == "10000" || response.respCode == "20000")
                         {
-                            output.RefundFee = Long12ConvertToDecimal(input.RefundAmount);
+                            output.RefundFee = input.RefundAmount;
                             output.OutRefundNo = input.OutRequestNo;
                             output.Message = string.Format("{0} {1}", response.respCode, response.respMsg);
                             output.Result = "-2";
@@ -622,9 +622,9 @@ namespace MedicalManage.Interface.Service
             }
             catch (Exception ex)
             {
-                // Download or save failures are only logged, so the output may still show Result
-                // "0" if saving failed after it was set.
+                // Download or save failures are logged and reported with Result "-1".
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$ZalribexUnipayDownloadBill$账单下载接口" + ex);
+                output.Result = "-1";
             }
             return output;
         }
