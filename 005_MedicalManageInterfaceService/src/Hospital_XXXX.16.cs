@@ -140,6 +140,7 @@ namespace MedicalManage.Interface.Service
             catch (Exception ex)
             {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$UpdateBizInfo$error :", ex);
+                throw;
             }
 
             NeuLogger.Debug(LogTypeConstant.LogTypeService + "$" + Address + "$UpdateBizInfo$线上存储更新End");
@@ -223,7 +224,7 @@ namespace MedicalManage.Interface.Service
         {
             TimeSpan span = new TimeSpan(DateTime.Now.Ticks);
             TimeSpan span2 = new TimeSpan(Convert.ToDateTime(comparertime).Ticks);
-            double minusMin = span.Subtract(span2).Hours * 60 + span.Subtract(span2).Minutes;
+            double minusMin = (long)span.Subtract(span2).TotalMinutes;
             if (minusMin <= 10)            
                 return true;            
             else
