@@ -168,8 +168,9 @@ namespace MedicalManage.Interface.Service
             }
             catch (Exception ex)
             {
+                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$barcodePay$建行支付统一下单 Exception，支付结果未知：", ex);
                 ret.RETURN_CODE = "-1";
-                ret.RETURN_MSG = "建行支付统一下单异常";
+                ret.RETURN_MSG = "建行支付统一下单异常，支付结果未知，请查询订单状态";
             }
             return ret;
         }
