@@ -280,6 +280,7 @@ namespace MedicalManage.Interface.Service
                 item = new WardInfo();
                 item.WardCode = "Q005";
                 item.WardName = "十病区";
+                resultList.list.Add(item);
                 item = new WardInfo();
                 
                 item.WardCode = "Q009";
