@@ -453,8 +453,7 @@ namespace MedicalManage.Interface.Service
                         var outputQueryCardNo = QueryPatientInfoCommon(new QueryPatientInfoIn() { CardNO = listInfo.PatientIDCardNo, CardTypeID = "3", TerminalCode = input.OpenId });
                         listInfo.PatientID = outputQueryCardNo.PatientID;
                     }
-                    if (!string.IsNullOrEmpty(input.PatientIDCardNo)
-                        && list.Count(a => a.PatientIDCardNo == input.PatientIDCardNo) > 0)
+                    if (!string.IsNullOrEmpty(input.PatientIDCardNo))
                     {
                         list = list.Where(p => p.PatientIDCardNo == input.PatientIDCardNo).ToList();
                     }

@@ -114,7 +114,7 @@ namespace MedicalManage.Interface.BLL.Service
         }
 
         /// <summary>
-        /// openid 绑定的全部就诊人（默认的在前）。身份证号不作筛选：调用方自行筛选，筛不到时用全部
+        /// openid 绑定的全部就诊人（默认的在前）。身份证号不作筛选，由调用方筛选
         /// </summary>
         /// <param name="openId">openid</param>
         /// <param name="idCardNo">身份证号（不作筛选）</param>
