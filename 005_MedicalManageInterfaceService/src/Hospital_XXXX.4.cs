@@ -102,9 +102,9 @@ namespace MedicalManage.Interface.Service
             {
                 _regLevel = "1";
             }
-            // Every caller shares this one key, so the first list built serves all requests until
-            // the cache entry expires, whatever RegLevel they pass.
-            string key = "OnlineRegDeptments";
+            // The key carries the registration level and the day, so each level and date has its
+            // own cached list until the cache entry expires.
+            string key = "OnlineRegDeptments_" + _regLevel + "_" + DateTime.Now.ToString("yyyyMMdd");
             //处理缓存
             var cacheResult = RunTimeCacheHelp.getCache(key);
             if (cacheResult == null)
