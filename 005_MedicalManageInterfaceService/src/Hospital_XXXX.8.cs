@@ -414,6 +414,7 @@ namespace MedicalManage.Interface.Service
                 output.Result = "-1";
 
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$AlipayF2FOrderPreCreateRequest$预下单请求接口 失败 " + output.Message);
+                return output;
             }
 
 
@@ -423,6 +424,7 @@ namespace MedicalManage.Interface.Service
                 output.Result = "-1";
 
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$AlipayF2FOrderPreCreateRequest$预下单请求接口 失败 " + output.Message);
+                return output;
             }
 
             if (string.IsNullOrEmpty(input.total_amount))
@@ -431,6 +433,7 @@ namespace MedicalManage.Interface.Service
                 output.Result = "-1";
 
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$AlipayF2FOrderPreCreateRequest$预下单请求接口 失败 " + output.Message);
+                return output;
             }
 
 
@@ -440,6 +443,7 @@ namespace MedicalManage.Interface.Service
                 output.Result = "-1";
 
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$AlipayF2FOrderPreCreateRequest$预下单请求接口 失败 " + output.Message);
+                return output;
             }
 
 
