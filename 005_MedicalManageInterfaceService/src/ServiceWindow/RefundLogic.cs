@@ -207,9 +207,9 @@ namespace MedicalManage.Interface.Service.ServiceWindow
                 return -1;
  
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                requestNo = string.Empty;
+                NeuLogger.Error("QrPayRefund: " + requestNo, ex);
                 return -2;
             }
         }
