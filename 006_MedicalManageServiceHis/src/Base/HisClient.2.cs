@@ -279,13 +279,17 @@ namespace MedicalManage.Service.His.Base
                 };
 
                 input2His = hisReq.beanToXml();
-                // Unlike the prepayment, category and first-level queries, this method has no else
+                // Like the prepayment, category and first-level queries, this method has an else
                 // branch calling HisResultXml.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$" + "输入：" + input2His);
                     input2His = _hisServiceFake.QueryDepartmentLevelTwoList(input2His);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$" + "输出：" + input2His);
+                }
+                else
+                {
+                    input2His = HisResultXml(input2His, input.TerminalCode, transCode);
                 }
                 // The reply is mapped into the same DepartmentInfo shape as the first-level list.
                 // Callers can treat both levels alike.
@@ -353,13 +357,17 @@ namespace MedicalManage.Service.His.Base
                 };
 
                 input2His = hisReq.beanToXml();
-                // As with the second-level departments, this query has no else branch calling
+                // As with the second-level departments, this query has an else branch calling
                 // HisResultXml.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$" + "输入：" + input2His);
                     input2His = _hisServiceFake.QueryRegSchedule(input2His);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$" + "输出：" + input2His);
+                }
+                else
+                {
+                    input2His = HisResultXml(input2His, input.TerminalCode, transCode);
                 }
                 hisQueryRegScheduleOut.Response hisResult = new hisQueryRegScheduleOut.Response();
                 hisResult.xmlToBean(input2His);
