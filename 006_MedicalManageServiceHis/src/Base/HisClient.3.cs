@@ -435,6 +435,7 @@ namespace MedicalManage.Service.His.Base
                 }
                 else
                 {
+                    hisInput = HisResultXml(hisInput, terminalCode, transCode);
                 }
                 #endregion
 
@@ -514,6 +515,7 @@ namespace MedicalManage.Service.His.Base
                 }
                 else
                 {
+                    hisInput = HisResultXml(hisInput, terminalCode, transCode);
                 }
                 #endregion
 
