@@ -208,12 +208,16 @@ namespace MedicalManage.Service.His.Base
                                   };
                 xml = request.beanToXml();
 
-                // Here only the non-"1" branch calls a backend before xml is parsed below.
+                // Each branch calls a backend before xml is parsed below.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输入：" + xml);
                     xml = _hisServiceFake.QueryInHospitalPatientInfo(xml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输出：" + xml);
+                }
+                else
+                {
+                    xml = HisResultXml(xml, input.TerminalCode, transCode);
                 }
                 // Every field is copied from a single response object. When a catch block runs,
                 // fields not yet assigned keep their defaults and only Result and Message are set.
@@ -311,12 +315,16 @@ namespace MedicalManage.Service.His.Base
                 request.List.Add(item);
                 
                 xml = request.beanToXml();
-                // Only non-"1" DataType values call a backend before the response is parsed.
+                // Each DataType value calls a backend before the response is parsed.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输入：" + xml);
                     xml = _hisServiceFake.DoPrePayInHospital(xml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输出：" + xml);
+                }
+                else
+                {
+                    xml = HisResultXml(xml, input.TerminalCode, transCode);
                 }
                 var response = new hisDoPrePayInHospitalOut.Response();
                 response.xmlToBean(xml);
@@ -380,6 +388,10 @@ namespace MedicalManage.Service.His.Base
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输入：" + xml);
                     xml = _hisServiceFake.QueryInHospitalPrePayRecord(xml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输出：" + xml);
+                }
+                else
+                {
+                    xml = HisResultXml(xml, input.TerminalCode, transCode);
                 }
                 var response = new hisQueryInHospitalPrePayRecordOut.Response();
                 response.xmlToBean(xml);
