@@ -164,6 +164,11 @@ namespace MedicalManage.Service.His.Base
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输出：" + xmlIn);
                    
                 }
+                // 从文件中获取his数据
+                else
+                {
+                    xmlIn = HisResultXml(xmlIn, input.TerminalCode, transCode);
+                }
                   // 解析his返回结果
                   hisQueryLeaveHospitalPaymentSettlementOut.Response outresponse = new hisQueryLeaveHospitalPaymentSettlementOut.Response();
                         // The parsed fields are copied to output only when ResultCode is "0"; on
