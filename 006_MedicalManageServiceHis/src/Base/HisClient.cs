@@ -219,6 +219,12 @@ namespace MedicalManage.Service.His.Base
                     inXml = _hisServiceFake.DoCreateCardNo(inXml);
                     RaltariaLogger.Info(string.Format("{0}{1}{2}{3}{4}$输出：{5}", LogTypeConstant.LogTypeHis, "$", terminalCode, "$", Dictionary.map[transCode], inXml));
                 }
+                else
+                {
+                    #region 院方HIS接口实现
+                    inXml = HisResultXml(inXml, terminalCode, transCode);
+                    #endregion
+                }
                 var oTransMessage = new hisDoCreateCardNoOut.Response();
                 oTransMessage.xmlToBean(inXml);
 
