@@ -138,8 +138,8 @@ namespace MedicalManage.Service.His.XXXX
                 };
                 inputXmlstring = request.beanToXml();
                 // Any DataType other than "1", including a missing key, sends the request through
-                // _hisServiceFake. With "1", no call is made and the request XML itself is logged
-                // as output and parsed below.
+                // _hisServiceFake. With "1", HisResultXml produces the reply, which is logged as
+                // output and parsed below.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输入：" + inputXmlstring);
@@ -149,6 +149,7 @@ namespace MedicalManage.Service.His.XXXX
                 else
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输入：" + inputXmlstring);
+                    inputXmlstring = HisResultXml(inputXmlstring, input.TerminalCode, transCode);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输出：" + inputXmlstring);
                 }
                 hisQueryLeaveHospitalPayRecordListOut.Response response = new hisQueryLeaveHospitalPayRecordListOut.Response();
@@ -252,8 +253,8 @@ namespace MedicalManage.Service.His.XXXX
                     UserID = input.TerminalCode,
                 };
                 inputXmlstring = request.beanToXml();
-                // With DataType "1", no call is made and the request XML is parsed as the response
-                // below. Otherwise _hisServiceFake is called, and its reply is logged before and
+                // With DataType "1", HisResultXml produces the response parsed below. Otherwise
+                // _hisServiceFake is called, and its reply is logged before and
                 // after the call.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
@@ -264,6 +265,7 @@ namespace MedicalManage.Service.His.XXXX
                 else
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输入：" + inputXmlstring);
+                    inputXmlstring = HisResultXml(inputXmlstring, input.TerminalCode, transCode);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$输出：" + inputXmlstring);
                 }
                 hisQueryLeaveHospitalPayRecordDetailOut.Response response = new hisQueryLeaveHospitalPayRecordDetailOut.Response();
