@@ -51,6 +51,10 @@ namespace MedicalManage.Service.His.XXXX
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" +
                                      Base.Dictionary.map[TransCode] + "$输出：" + resultstrng);
                 }
+                else
+                {
+                    resultstrng = HisResultXml(resultstrng, input.TerminalCode, TransCode);
+                }
 
                 // Only a ResultCode of "0" means success. Any other code, including an empty or
                 // missing one, falls to the else branch and is passed through unchanged.
