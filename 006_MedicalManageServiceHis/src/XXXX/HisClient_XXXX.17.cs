@@ -413,13 +413,16 @@ namespace MedicalManage.Service.His.XXXX
                 resultHis = request.beanToXml();
                 RaiseEvent(resultHis, MessageType.入参, "终端：接口未输入=》业务：" + hisId);
 
-                // This branch has no else. When DataType is "1", resultHis still holds the request
-                // XML at the point where it is parsed as a response.
+                // When DataType is "1", the request goes through HisResultXml with no terminal code.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis  + "$" + Dictionary.map[hisId] + "$" + "输入：" + resultHis);
                     resultHis = _hisServiceFake.GetAllFeeForPos(resultHis);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis  + "$" + Dictionary.map[hisId] + "$" + "输出：" + resultHis);
+                }
+                else
+                {
+                    resultHis = HisResultXml(resultHis, "", hisId);
                 }
 
                 RaiseEvent(resultHis, MessageType.出参, "终端：接口未输入=》业务：" + hisId);
