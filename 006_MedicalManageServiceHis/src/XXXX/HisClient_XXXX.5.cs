@@ -163,7 +163,7 @@ namespace MedicalManage.Service.His.XXXX
                             DoctorName =item.DoctorName,
                             RegLevelName =item.RegLevelName,
                             RegCost =item.RegCost,
-                            DiagCost =item.DiagCode,
+                            DiagCost =item.DiagCost,
                             OtherCost =item.OtherCost,
                             ClinicTime =item.ClinicTime,
                             RegFlow =item.RegFlow,
