@@ -93,10 +93,8 @@ namespace hisAutoAccountIn
 
             // A missing element sets the matching property to null, and malformed XML throws
             // InvalidOperationException.
-            byte[] xmlBin= Encoding.UTF8.GetBytes(xmlStr);
-            MemoryStream memoryStream = new MemoryStream(xmlBin);
             XmlSerializer deserializer = new XmlSerializer(typeof(Request));
-            Request request =(Request)deserializer.Deserialize(memoryStream);
+            Request request =(Request)deserializer.Deserialize(new StringReader(xmlStr));
             this.BeginTime = request.BeginTime;
             this.EndTime = request.EndTime;
             this.TransCode = request.TransCode;

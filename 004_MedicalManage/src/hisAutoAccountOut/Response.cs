@@ -63,9 +63,8 @@ namespace hisAutoAccountOut
         public void xmlToBean(string xmlStr)
         {
             Response bean;
-            MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer serializer = new XmlSerializer(typeof(Response));
-            bean = (Response)serializer.Deserialize(stream);
+            bean = (Response)serializer.Deserialize(new StringReader(xmlStr));
             this.ResultCode = bean.ResultCode;
             this.ErrorMsg = bean.ErrorMsg;
             this.List = bean.List;

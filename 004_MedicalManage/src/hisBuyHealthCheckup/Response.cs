@@ -54,9 +54,8 @@ namespace hisBuyHealthCheckup
         public void xmlToBean(string xmlStr)
         {
             Response vo;
-            MemoryStream xmlStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlS = new XmlSerializer(typeof(Response));
-            vo = (Response)xmlS.Deserialize(xmlStream);
+            vo = (Response)xmlS.Deserialize(new StringReader(xmlStr));
             // All three properties are replaced; one missing from the XML becomes null. A new
             // property needs its own copy line here.
             this.ResultCode = vo.ResultCode;

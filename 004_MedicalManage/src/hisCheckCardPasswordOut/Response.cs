@@ -47,8 +47,7 @@ namespace hisCheckCardPasswordOut
         {
             hisCheckCardPasswordOut.Response emps;
             XmlSerializer ser = new XmlSerializer(typeof(hisCheckCardPasswordOut.Response));
-            MemoryStream memStream = new MemoryStream(UTF8Encoding.UTF8.GetBytes(xmlStr));
-            emps = (hisCheckCardPasswordOut.Response)ser.Deserialize(memStream);
+            emps = (hisCheckCardPasswordOut.Response)ser.Deserialize(new StringReader(xmlStr));
             this.ResultCode = emps.ResultCode;
             this.ErrorMsg = emps.ErrorMsg;
             emps = null;

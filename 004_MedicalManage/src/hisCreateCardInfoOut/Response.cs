@@ -99,8 +99,7 @@ namespace hisCreateCardInfoOut
         {
             Response sbf;
             XmlSerializer xs = new XmlSerializer(typeof(Response));
-            MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
-            sbf = (Response)xs.Deserialize(ms);
+            sbf = (Response)xs.Deserialize(new StringReader(xmlStr));
 
             ResultCode = sbf.ResultCode;
             ErrorMsg = sbf.ErrorMsg;

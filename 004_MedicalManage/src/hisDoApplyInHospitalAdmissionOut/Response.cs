@@ -111,8 +111,7 @@ namespace hisDoApplyInHospitalAdmissionOut
         {
             hisDoApplyInHospitalAdmissionOut.Response emps;
             XmlSerializer ser = new XmlSerializer(typeof(hisDoApplyInHospitalAdmissionOut.Response));
-            MemoryStream memStream = new MemoryStream(UTF8Encoding.UTF8.GetBytes(xmlStr));
-            emps = (hisDoApplyInHospitalAdmissionOut.Response)ser.Deserialize(memStream);
+            emps = (hisDoApplyInHospitalAdmissionOut.Response)ser.Deserialize(new StringReader(xmlStr));
 
 
             // This copy must name every property. A property added to the class but left out here

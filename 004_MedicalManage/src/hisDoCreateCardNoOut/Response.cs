@@ -59,9 +59,8 @@ namespace hisDoCreateCardNoOut
         public void xmlToBean(string xmlStr)
         {
             Response vo;
-            MemoryStream xmlStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlS = new XmlSerializer(typeof(Response));
-            vo = (Response)xmlS.Deserialize(xmlStream);
+            vo = (Response)xmlS.Deserialize(new StringReader(xmlStr));
             // Only these three properties are copied. Each one missing from the XML becomes null,
             // and a new property must be added here too.
             this.ResultCode = vo.ResultCode;

@@ -77,9 +77,8 @@ namespace hisDoPayOut
         public void xmlToBean(string xmlStr)
         {
             Response DoPay;
-            MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
-            DoPay = (Response)xmlSerializer.Deserialize(memoryStream);
+            DoPay = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = DoPay.ResultCode;
             this.ErrorMsg = DoPay.ErrorMsg;

@@ -80,9 +80,8 @@ namespace hisDoPrePayInHospitalOut
         {
             // Parse errors throw before any field is assigned, so this object keeps its previous
             // values.
-            MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSer = new XmlSerializer(typeof(Response));
-            Response temp = (Response)xmlSer.Deserialize(ms);
+            Response temp = (Response)xmlSer.Deserialize(new StringReader(xmlStr));
             this.ResultCode = temp.ResultCode;
 
             this.ErrorMsg = temp.ErrorMsg;

@@ -157,11 +157,10 @@ namespace hisDoPreRegOut
         public void xmlToBean(string xmlStr)
         {
             Response vo;
-            // A null xmlStr throws from GetBytes. Text that is not well-formed, or whose root is
+            // A null xmlStr throws from StringReader. Text that is not well-formed, or whose root is
             // not Response, makes Deserialize throw InvalidOperationException.
-            MemoryStream xmlStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlS = new XmlSerializer(typeof(Response));
-            vo = (Response)xmlS.Deserialize(xmlStream);
+            vo = (Response)xmlS.Deserialize(new StringReader(xmlStr));
             // Every property is overwritten, so an element absent from the XML sets it to null
             // here. A property added to the class needs its own copy line or it is dropped.
             this.ResultCode = vo.ResultCode;

@@ -166,9 +166,8 @@ namespace hisDoPurchaseMedicalRecordNoteOut
         {
             // The root must be an unqualified Response element. All twelve fields are copied only
             // after the whole string parses.
-            MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSer = new XmlSerializer(typeof(Response));
-            Response temp = (Response)xmlSer.Deserialize(ms);
+            Response temp = (Response)xmlSer.Deserialize(new StringReader(xmlStr));
             this.ResultCode = temp.ResultCode;
 
             this.ErrorMsg = temp.ErrorMsg;

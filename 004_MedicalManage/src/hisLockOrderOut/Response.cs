@@ -58,11 +58,10 @@ namespace hisLockOrderOut
 /// <param name="xmlStr"></param>
 		public void xmlToBean(string xmlStr)
 		{
-			System.IO.MemoryStream xmlMs = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(xmlStr));
 			System.Xml.Serialization.XmlSerializer mySerializer=new System.Xml.Serialization.XmlSerializer(typeof (Response)); 
 			// Malformed XML or a root other than Response throws InvalidOperationException. A null
-			// xmlStr throws earlier, in GetBytes.
-			Response myPerson = (Response) mySerializer.Deserialize(xmlMs);
+			// xmlStr throws earlier, in StringReader.
+			Response myPerson = (Response) mySerializer.Deserialize(new System.IO.StringReader(xmlStr));
 			// Only these four properties are copied back. A property added to Response must be
 			// added here too, or it keeps its old value.
 			this.ResultCode = myPerson.ResultCode;

@@ -160,9 +160,8 @@ namespace hisPayPreRegOut
         public void xmlToBean(string xmlStr)
         {
             Response PayPreReg;
-            MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
-            PayPreReg = (Response)xmlSerializer.Deserialize(memoryStream);
+            PayPreReg = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = PayPreReg.ResultCode;
             this.ErrorMsg = PayPreReg.ErrorMsg;

@@ -57,10 +57,8 @@ namespace hisQueryClinicPayRecordDetailOut
 
         public void xmlToBean(string xmlStr)
         {
-            byte[] xmlBin= Encoding.UTF8.GetBytes(xmlStr);
-            MemoryStream memoryStream = new MemoryStream(xmlBin);
             XmlSerializer deserializer = new XmlSerializer(typeof(Response));
-            Response response =(Response)deserializer.Deserialize(memoryStream);
+            Response response =(Response)deserializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = response.ResultCode;
             this.ErrorMsg = response.ErrorMsg;

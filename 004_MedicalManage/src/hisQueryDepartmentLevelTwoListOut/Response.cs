@@ -79,10 +79,8 @@ namespace hisQueryDepartmentLevelTwoListOut
             // elements become null here. A parse failure throws before any copy, leaving this
             // object as it was.
             Response bean;
-            Byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xmlStr);
-            System.IO.MemoryStream memoryStream = new System.IO.MemoryStream(byteArray);
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Response));
-            bean = (Response)serializer.Deserialize(memoryStream);
+            bean = (Response)serializer.Deserialize(new System.IO.StringReader(xmlStr));
             this.ResultCode = bean.ResultCode;
             this.ErrorMsg = bean.ErrorMsg;
             this.List = bean.List;

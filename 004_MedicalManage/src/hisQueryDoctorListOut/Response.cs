@@ -55,8 +55,7 @@ namespace hisQueryDoctorListOut
         {
             hisQueryDoctorListOut.Response emps;
             XmlSerializer ser = new XmlSerializer(typeof(hisQueryDoctorListOut.Response));
-            MemoryStream memStream = new MemoryStream(UTF8Encoding.UTF8.GetBytes(xmlStr));
-            emps = (hisQueryDoctorListOut.Response)ser.Deserialize(memStream);
+            emps = (hisQueryDoctorListOut.Response)ser.Deserialize(new StringReader(xmlStr));
             this.ResultCode = emps.ResultCode;
             this.ErrorMsg = emps.ErrorMsg;
             // Takes the parsed list by reference; no copy is made.

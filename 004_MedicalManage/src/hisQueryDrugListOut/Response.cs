@@ -81,14 +81,11 @@ namespace hisQueryDrugListOut
         /// <summary>
         /// Throws if xmlStr is null or is not a well-formed &lt;Response&gt; document. Fields are
         /// copied only after deserializing succeeds, so a failure leaves this instance unchanged.
-        /// The text becomes UTF-8 bytes, so any encoding named in its declaration must agree.
         /// </summary>
         public void xmlToBean(string xmlStr)
         {
-            byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xmlStr);
-            MemoryStream stream = new MemoryStream(byteArray);
             XmlSerializer xs = new XmlSerializer(typeof(Response));
-            Response ts = (Response)xs.Deserialize(stream);
+            Response ts = (Response)xs.Deserialize(new StringReader(xmlStr));
             this.TransCode = ts.TransCode;
             this.ResultCode = ts.ResultCode;
             this.ErrorMsg = ts.ErrorMsg;

@@ -66,10 +66,8 @@ namespace hisQueryHealthCheckupDetailOut
 
         public void xmlToBean(string xmlStr)
         {
-            byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xmlStr);
-            MemoryStream stream = new MemoryStream(byteArray);
             XmlSerializer xs = new XmlSerializer(typeof(Response));
-            Response ts = (Response)xs.Deserialize(stream);
+            Response ts = (Response)xs.Deserialize(new StringReader(xmlStr));
             this.ResultCode = ts.ResultCode;
             this.ErrorMsg = ts.ErrorMsg;
             this.CheckupCode = ts.CheckupCode;

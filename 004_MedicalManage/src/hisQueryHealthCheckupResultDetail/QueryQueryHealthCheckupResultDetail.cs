@@ -128,9 +128,8 @@ namespace hisQueryHealthCheckupResultDetail
         public void xmlToBean(string xmlStr)
         {
             Response QueryHealthCheckupResultDetail;
-            MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
-            QueryHealthCheckupResultDetail = (Response)xmlSerializer.Deserialize(memoryStream);
+            QueryHealthCheckupResultDetail = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = QueryHealthCheckupResultDetail.ResultCode;
             this.ErrorMsg = QueryHealthCheckupResultDetail.ErrorMsg;

@@ -194,11 +194,10 @@ namespace hisQueryInHospitalAdmissionInfoOut
 			Response obj;
 
 			//反序列化
-			MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
 			// If the XML is malformed or its root is not "Response", Deserialize throws before
 			// anything is copied, so this instance keeps its earlier values.
-			obj = (Response)xmlSerializer.Deserialize(memoryStream);
+			obj = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 			// Only the properties listed below are copied. A property added to the class but left
 			// out of this list keeps its old value on this instance after xmlToBean.
 			this.HisFlow = obj.HisFlow;

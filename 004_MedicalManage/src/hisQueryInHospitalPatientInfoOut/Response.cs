@@ -183,9 +183,8 @@ namespace hisQueryInHospitalPatientInfoOut
         public void xmlToBean(string xmlStr)
         {
             Response InHospitalPatientInfo;
-            MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
-            InHospitalPatientInfo = (Response)xmlSerializer.Deserialize(memoryStream);
+            InHospitalPatientInfo = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = InHospitalPatientInfo.ResultCode;
             this.ErrorMsg = InHospitalPatientInfo.ErrorMsg;

@@ -66,9 +66,8 @@ namespace hisQueryInHospitalPayRecordDetailOut
 		}
 		public void xmlToBean(String xmlStr){
 				Response u;
-				MemoryStream memStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
 				XmlSerializer xmlserial = new XmlSerializer(typeof(Response));
-				u = (Response)xmlserial.Deserialize(memStream);
+				u = (Response)xmlserial.Deserialize(new StringReader(xmlStr));
 				ResultCode = u.ResultCode;
 				ErrorMsg = u.ErrorMsg;
                 // The deserialized list is taken over by reference, not copied. The temporary

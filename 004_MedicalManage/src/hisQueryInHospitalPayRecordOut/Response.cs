@@ -234,9 +234,8 @@ namespace hisQueryInHospitalPayRecordOut
 		/// </summary>
 		public void xmlToBean(String xmlStr){
 				Response u;
-				MemoryStream memStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
 				XmlSerializer xmlserial = new XmlSerializer(typeof(Response));
-				u = (Response)xmlserial.Deserialize(memStream);
+				u = (Response)xmlserial.Deserialize(new StringReader(xmlStr));
 				ResultCode = u.ResultCode;
 				ErrorMsg = u.ErrorMsg;
 				InPatientID = u.InPatientID;

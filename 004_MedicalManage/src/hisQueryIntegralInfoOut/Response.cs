@@ -85,9 +85,8 @@ namespace hisQueryIntegralInfoOut
         {
             // The root must be an unqualified Response element. Fields change only after the whole
             // string parses successfully.
-            MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSer = new XmlSerializer(typeof(Response));
-            Response temp = (Response)xmlSer.Deserialize(ms);
+            Response temp = (Response)xmlSer.Deserialize(new StringReader(xmlStr));
             this.ResultCode = temp.ResultCode;
             this.ErrorMsg = temp.ErrorMsg;
             this.OwnerName = temp.OwnerName;

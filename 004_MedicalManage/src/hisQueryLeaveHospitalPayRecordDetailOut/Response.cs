@@ -53,9 +53,8 @@ namespace hisQueryLeaveHospitalPayRecordDetailOut
         public void xmlToBean(string xmlStr)
         {
             Response QueryLeaveHospitalPayRecordDetail;
-            MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
-            QueryLeaveHospitalPayRecordDetail = (Response)xmlSerializer.Deserialize(memoryStream);
+            QueryLeaveHospitalPayRecordDetail = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = QueryLeaveHospitalPayRecordDetail.ResultCode;
             this.ErrorMsg = QueryLeaveHospitalPayRecordDetail.ErrorMsg;

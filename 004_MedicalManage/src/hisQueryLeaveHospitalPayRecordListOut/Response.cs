@@ -194,13 +194,10 @@ namespace hisQueryLeaveHospitalPayRecordListOut{
 		public void xmlToBean(string xmlStr)
 		{
 		Response instanceReceipt = null;
-		// The text is turned into UTF-8 bytes, so any encoding named in its declaration must be
-		// UTF-8, or there must be no declaration, for the reader to accept it.
-		MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
 		XmlSerializer serializer = new XmlSerializer(typeof(Response));
 		// Malformed XML, or a root other than Response, throws here before anything is copied, so
 		// this object keeps its previous values.
-		instanceReceipt = (Response)serializer.Deserialize(ms);
+		instanceReceipt = (Response)serializer.Deserialize(new StringReader(xmlStr));
 		// Each property is copied by hand because the new instance cannot replace this one. A new
 		// property must also be added to this list, or its value is dropped on reading.
 		this.ResultCode = instanceReceipt.ResultCode;

@@ -166,11 +166,10 @@ namespace hisQueryPaymentHealthCheckupDetail
 			Response obj;
 
 			//反序列化
-			MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
 			// Malformed XML, or a root other than "Response", makes Deserialize throw before any
 			// copy, leaving this instance unchanged.
-			obj = (Response)xmlSerializer.Deserialize(memoryStream);
+			obj = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 			// The copy order below does not follow the declaration order, and it does not need to.
 			// What matters is that every property appears once. A property left out keeps its
 			// previous value.

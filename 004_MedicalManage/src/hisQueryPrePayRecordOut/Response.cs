@@ -65,9 +65,8 @@ namespace hisQueryPrePayRecordOut
         {
             // Failures throw before any assignment. List is taken by reference from the parsed
             // copy, not cloned.
-            MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer xmlSer = new XmlSerializer(typeof(Response));
-            Response temp = (Response)xmlSer.Deserialize(ms);
+            Response temp = (Response)xmlSer.Deserialize(new StringReader(xmlStr));
             this.ResultCode = temp.ResultCode;
 
             this.ErrorMsg = temp.ErrorMsg;

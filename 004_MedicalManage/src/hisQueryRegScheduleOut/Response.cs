@@ -49,9 +49,8 @@ namespace hisQueryRegScheduleOut
         public void xmlToBean(string xmlStr)
         {
             Response Response;
-            MemoryStream ms = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer serializer = new XmlSerializer(typeof(Response));
-            Response = (Response)serializer.Deserialize(ms);
+            Response = (Response)serializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = Response.ResultCode;
             this.ErrorMsg = Response.ErrorMsg;

@@ -82,9 +82,8 @@ namespace hisQueryToPayRegListOut
         public void xmlToBean(string xmlStr)
         {
             Response bean;
-            MemoryStream memorystream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
             XmlSerializer serializer = new XmlSerializer(typeof(Response));
-            bean = (Response)serializer.Deserialize(memorystream);
+            bean = (Response)serializer.Deserialize(new StringReader(xmlStr));
 
             this.ResultCode = bean.ResultCode;
             this.ErrorMsg = bean.ErrorMsg;

@@ -57,9 +57,8 @@ namespace hisUpdateInHospitaPayRecordlPrintStatusOut
 			Response obj;
 
 			//反序列化
-			MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStr));
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(Response));
-			obj = (Response)xmlSerializer.Deserialize(memoryStream);
+			obj = (Response)xmlSerializer.Deserialize(new StringReader(xmlStr));
 
 			// Deserialization builds a new object, so its values are copied onto this instance one
 			// property at a time.
