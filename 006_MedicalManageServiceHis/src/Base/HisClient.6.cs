@@ -39,9 +39,8 @@ namespace MedicalManage.Service.His.Base
                     UserID = input.TerminalCode
                 };
                 result = t0.beanToXml();
-                // When DataType is "1" no HIS call is made and the request XML itself is parsed as
-                // the response below; a missing setting reads as null, which differs from "1", so
-                // the call is made.
+                // When DataType is "1" the request goes through HisResultXml; a missing setting reads as
+                // null, which differs from "1", so _hisServiceFake is called.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$"
@@ -49,6 +48,10 @@ namespace MedicalManage.Service.His.Base
                     result = _hisServiceFake.QueryInHospitalPayRecord(result);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$"
                        + "输出：" + result);
+                }
+                else
+                {
+                    result = HisResultXml(result, input.TerminalCode, transCode);
                 }
                 var t1 = new hisQueryInHospitalPayRecordOut.Response();
                 t1.xmlToBean(result);
@@ -144,9 +147,8 @@ namespace MedicalManage.Service.His.Base
                     t0.List.Add(item);
                 }
                 result = t0.beanToXml();
-                // When DataType is "1" the HIS call is skipped and result stays the request XML,
-                // which is then parsed as the response; any other value, including a missing
-                // setting (null), makes the real call.
+                // When DataType is "1" the request goes through HisResultXml; any other value, including
+                // a missing setting (null), calls _hisServiceFake.
                 if (ConfigurationManager.AppSettings["DataType"] != "1")
                 {
                     // The request XML sent to the HIS is serialized above, before this masking, so
@@ -159,6 +161,10 @@ namespace MedicalManage.Service.His.Base
                     result = _hisServiceFake.DoPayInHospital(result);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$"
                         + "输出：" + result);
+                }
+                else
+                {
+                    result = HisResultXml(result, input.TerminalCode, transCode);
                 }
                 var t1 = new hisDoPayInHospitalOut.Response();
                 t1.xmlToBean(result);
@@ -230,6 +236,10 @@ namespace MedicalManage.Service.His.Base
                     result = _hisServiceFake.QueryInHospitalPayRecordList(result);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$"
                         + "输出：" + result);
+                }
+                else
+                {
+                    result = HisResultXml(result, input.TerminalCode, transCode);
                 }
                 var t1 = new hisQueryInHospitalPayRecordListOut.Response();
                 t1.xmlToBean(result);
@@ -309,6 +319,10 @@ namespace MedicalManage.Service.His.Base
                     result = _hisServiceFake.QueryInHospitalPayRecordDetail(result);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$"
                         + "输出：" + result);
+                }
+                else
+                {
+                    result = HisResultXml(result, input.TerminalCode, transCode);
                 }
                 var t1 = new hisQueryInHospitalPayRecordDetailOut.Response();
                 t1.xmlToBean(result);
@@ -396,11 +410,14 @@ namespace MedicalManage.Service.His.Base
                 {
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$"
                         + "输入：" + result);
-                    // Only reached when DataType is not "1"; with "1" the request XML is parsed as
-                    // the response.
+                    // Only reached when DataType is not "1"; with "1" HisResultXml answers below.
                     result = _hisServiceFake.hisQueryInHospitalAdmissionInfo(result);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[transCode] + "$"
                         + "输出：" + result);
+                }
+                else
+                {
+                    result = HisResultXml(result, input.TerminalCode, transCode);
                 }
                 var t1 = new hisQueryInHospitalAdmissionInfoOut.Response();
                 t1.xmlToBean(result);

@@ -68,6 +68,10 @@ namespace MedicalManage.Service.His.Base
                     hisResultXml = _hisServiceFake.QueryExaminationRecordList(hisResultXml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[funcKey] + "$输出：" + hisResultXml);
                 }
+                else
+                {
+                    hisResultXml = HisResultXml(hisResultXml, input.TerminalCode, funcKey);
+                }
 
                 #endregion
 
@@ -166,6 +170,10 @@ namespace MedicalManage.Service.His.Base
                     hisResultXml = _hisServiceFake.QueryExaminationDetail(hisResultXml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[funcKey] + "$输出：" + hisResultXml);
                 }
+                else
+                {
+                    hisResultXml = HisResultXml(hisResultXml, input.TerminalCode, funcKey);
+                }
 
                 #endregion
 
@@ -247,6 +255,10 @@ namespace MedicalManage.Service.His.Base
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[funcKey] + "$输入：" +  hisResultXml);
                     hisResultXml = _hisServiceFake.UpdateExaminationPrintStatus(hisResultXml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[funcKey] + "$输出：" + hisResultXml);
+                }
+                else
+                {
+                    hisResultXml = HisResultXml(hisResultXml, input.TerminalCode, funcKey);
                 }
 
                 #endregion
@@ -405,6 +417,10 @@ namespace MedicalManage.Service.His.Base
                     hisResultXml = _hisServiceFake.DoPurchaseMedicalRecordNote(hisResultXml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[funcKey] + "$输出：" + hisResultXml);
                 }
+                else
+                {
+                    hisResultXml = HisResultXml(hisResultXml, input.TerminalCode, funcKey);
+                }
 
                 #endregion
 
@@ -480,6 +496,10 @@ namespace MedicalManage.Service.His.Base
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[funcKey] + "$输入：" +  hisResultXml);
                     hisResultXml = _hisServiceFake.DoPurchaseMedicalRecordNote(hisResultXml);
                     RaltariaLogger.Info(LogTypeConstant.LogTypeHis + "$" + input.TerminalCode + "$" + Dictionary.map[funcKey] + "$输出：" + hisResultXml);
+                }
+                else
+                {
+                    hisResultXml = HisResultXml(hisResultXml, input.TerminalCode, funcKey);
                 }
 
                 #endregion
