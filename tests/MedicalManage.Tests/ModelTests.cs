@@ -46,5 +46,20 @@ namespace MedicalManage.Tests
             Assert.Equal("P1", back.PatientID);
             Assert.Equal("8001", back.TransCode);
         }
+
+        [Fact]
+        public void HisReplyDeclaringUtf16IsReadBack()
+        {
+            var deposit = new hisDoPrePayInHospitalOut.Response { ResultCode = "0", TranSerialNO = "F1", InBalance = "20.00" };
+            string xml = deposit.beanToXml();
+            Assert.Contains("utf-16", xml);
+            var back = new hisDoPrePayInHospitalOut.Response();
+            back.xmlToBean(xml);
+            Assert.Equal("F1", back.TranSerialNO);
+
+            var reports = new hisQueryExaminationRecordListOut.Response();
+            reports.xmlToBean(new hisQueryExaminationRecordListOut.Response { ResultCode = "-1", ErrorMsg = "无" }.beanToXml());
+            Assert.Equal("无", reports.ErrorMsg);
+        }
     }
 }
