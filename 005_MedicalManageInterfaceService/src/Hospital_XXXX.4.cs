@@ -104,7 +104,7 @@ namespace MedicalManage.Interface.Service
             }
             // The key carries the registration level and the day, so each level and date has its
             // own cached list until the cache entry expires.
-            string key = "OnlineRegDeptments_" + _regLevel + "_" + DateTime.Now.ToString("yyyyMMdd");
+            string key = "OnlineRegDeptments_" + _regLevel + "_" + DateTime.Now.ToString(FormatHelper.DateFormatShort);
             //处理缓存
             var cacheResult = RunTimeCacheHelp.getCache(key);
             if (cacheResult == null)
