@@ -48,10 +48,10 @@ SQL
   touch $DB/data/schema.loaded
 fi
 echo "MariaDB: 127.0.0.1:$DB_PORT database medicalmanage"
-[ -f 005_MedicalManageInterfaceService/bin/MedicalManage.Interface.Service.dll ] && [ -f stubs/His/bin/HisStandIn.dll ] || dotnet build MedicalManage.sln -v q
+[ -f MedicalManage.Interface.Service/bin/MedicalManage.Interface.Service.dll ] && [ -f stubs/His/bin/HisStandIn.dll ] || dotnet build MedicalManage.sln -v q
 export MONO_IOMAP=all
 if [ ! -f $RUN/fastcgi.pid ] || ! kill -0 $(cat $RUN/fastcgi.pid) 2>/dev/null; then
-  nohup fastcgi-mono-server4 --applications=/:$ROOT/005_MedicalManageInterfaceService,/his:$ROOT/stubs/His \
+  nohup fastcgi-mono-server4 --applications=/:$ROOT/MedicalManage.Interface.Service,/his:$ROOT/stubs/His \
     --socket=tcp:127.0.0.1:$FCGI_PORT > $RUN/fastcgi.log 2>&1 &
   echo $! > $RUN/fastcgi.pid
 fi
