@@ -56,10 +56,9 @@ namespace hisQueryHISTimeOut
 /// <param name="xmlStr"></param>
 		public void xmlToBean(string xmlStr)
 		{
-			System.IO.StringReader xmlMs = new System.IO.StringReader(xmlStr);
 			System.Xml.Serialization.XmlSerializer mySerializer=new System.Xml.Serialization.XmlSerializer(typeof (Response)); 
 			// Malformed XML or a root other than Response throws InvalidOperationException.
-			Response myPerson = (Response) mySerializer.Deserialize(xmlMs);
+			Response myPerson = (Response) mySerializer.Deserialize(new System.IO.StringReader(xmlStr));
 			// Only these three properties are copied back. A property added to Response must be
 			// added here.
 			this.ResultCode = myPerson.ResultCode;
