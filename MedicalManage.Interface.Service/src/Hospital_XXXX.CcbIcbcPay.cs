@@ -124,8 +124,9 @@ namespace MedicalManage.Interface.Service
             }
             catch (Exception ex)
             {
+                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$ccborderrefund$建行单据退款 Exception，退款结果未知：", ex);
                 ret.RETURN_CODE = "-1";
-                ret.RETURN_MSG = "建行支付统一下单异常";
+                ret.RETURN_MSG = "建行支付统一下单异常，退款结果未知，请查询退款状态";
             }
             return ret;
         }
@@ -259,8 +260,9 @@ namespace MedicalManage.Interface.Service
             }
             catch (Exception ex)
             {
+                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$barcodePay$工行支付统一下单 Exception，支付结果未知：", ex);
                 ret.returnCode = -1;
-                ret.returnMsg = "工行支付统一下单异常";
+                ret.returnMsg = "工行支付统一下单异常，支付结果未知，请查询订单状态";
             }
             return ret;
         }
@@ -319,8 +321,9 @@ namespace MedicalManage.Interface.Service
             }
             catch (Exception ex)
             {
+                NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$icbcorderrefund$ICBC工行单据退款 Exception，退款结果未知：", ex);
                 ret.returnCode = -1;
-                ret.returnMsg = "ICBC工行支付统一下单异常";
+                ret.returnMsg = "ICBC工行支付统一下单异常，退款结果未知，请查询退款状态";
             }
             return ret;
         }
