@@ -477,15 +477,15 @@ namespace MedicalManage.Interface.Service
                 var weChatDb = _baseService.GetWeChatPayList(input.PatientID, days);
                 if (weChatDb != null && weChatDb.Count > 0)
                 {
-                    foreach (var aliPayF2FInfo in weChatDb)
+                    foreach (var weChatInfo in weChatDb)
                     {
                         result.list.Add(new QRPayQueryOrderItem
                         {
-                            OutTradeNo = aliPayF2FInfo.OutTradeNo,
-                            TradeNo = aliPayF2FInfo.TradeNo,
-                            TotalAmount = aliPayF2FInfo.TotalFee,
-                            PayDate = aliPayF2FInfo.PayDate,
-                            Subject = aliPayF2FInfo.Body,
+                            OutTradeNo = weChatInfo.OutTradeNo,
+                            TradeNo = weChatInfo.TradeNo,
+                            TotalAmount = weChatInfo.TotalFee,
+                            PayDate = weChatInfo.PayDate,
+                            Subject = weChatInfo.Body,
                             PayType = EnumQRPay.weixin
                         });
                     }

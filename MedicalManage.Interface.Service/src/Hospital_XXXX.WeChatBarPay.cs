@@ -489,7 +489,7 @@ namespace MedicalManage.Interface.Service
             // The requested amount in fen is written back onto the output so the conversion below
             // works from what was actually sent. Only cash_fee comes from the pay result.
             f2fOutput.total_fee = _f2fInput.TotalFee;
-            decimal totoAmount = new decimal(0);
+            decimal totalAmount = new decimal(0);
             decimal cash_fee = new decimal(0);
 
             int totalFeeFen = 0;
@@ -500,7 +500,7 @@ namespace MedicalManage.Interface.Service
             // Integer fen are divided by the double 100.0000 and then converted to decimal, so for
             // example 1234 becomes 12.34. If TryParse fails, the value stays 0 and the amount
             // reported is 0.
-            totoAmount = Convert.ToDecimal(totalFeeFen / 100.0000);
+            totalAmount = Convert.ToDecimal(totalFeeFen / 100.0000);
             cash_fee = Convert.ToDecimal(cashFeeFen / 100.0000);
             QRBarPayOutput proxyOutput = new QRBarPayOutput
             {
@@ -510,7 +510,7 @@ namespace MedicalManage.Interface.Service
                 TradeNo = f2fOutput.transaction_id,
                 OutTradeNo = f2fOutput.out_trade_no,
                 OpenId=f2fOutput.openid,
-                TotalAmount = totoAmount.ToString(),//传输微信数据为以'分'为单位所以需要除以100
+                TotalAmount = totalAmount.ToString(),//传输微信数据为以'分'为单位所以需要除以100
                 PaymentAmount = cash_fee.ToString()//传输微信数据为以'分'为单位所以需要除以100
             };
             return proxyOutput;
