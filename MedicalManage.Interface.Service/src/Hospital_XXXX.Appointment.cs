@@ -159,9 +159,8 @@ namespace MedicalManage.Interface.Service
                 baseService.StartCanCelReg(input.RegFlow, input.TerminalCode, input.TerminalCode, input.PatientName, input.PatientIDCardNo,
                 input.CardNO, input.CardTypeID, input.PatientID, "", "", "", "", "0", input.Date, "2", "");
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$CancelOrder$挂号 记录取号 成功" );
-                // If StartCanCelReg throws, this call is never made and the empty ResultBase built
-                // above is returned, so the patient's order stays as it was in the hospital
-                // system.
+                // If StartCanCelReg throws, this call is never made and the catch answers "-2",
+                // so the patient's order stays as it was in the hospital system.
                 output = his.CancelOrder(input);
                 // This runs whenever his.CancelOrder returns, whether output reports success or
                 // failure. Only an exception from either call skips it, and that leaves the local
@@ -172,6 +171,11 @@ namespace MedicalManage.Interface.Service
             catch (Exception ex)
             {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$CancelOrder$Exception： ", ex);
+                if (string.IsNullOrEmpty(output.Result))
+                {
+                    output.Result = "-2";
+                    output.Message = "退号异常";
+                }
             }
 
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$CancelOrder$预约挂号取消 输出参数 ：" + output.ToString());

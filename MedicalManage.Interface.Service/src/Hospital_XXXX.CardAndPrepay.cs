@@ -429,6 +429,11 @@ namespace MedicalManage.Interface.Service
             catch (Exception e)
             {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrepay$Exception： ", e);
+                if (string.IsNullOrEmpty(output.Result))
+                {
+                    output.Result = "-2";
+                    output.Message = "充值异常";
+                }
             }
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrepay$充值 输出参数 ：" + output);
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrepay$充值 end");

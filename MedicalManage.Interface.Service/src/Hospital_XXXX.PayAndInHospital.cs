@@ -72,6 +72,11 @@ namespace MedicalManage.Interface.Service
             catch (Exception ex)
             {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$DoPay$Exception： ", ex);
+                if (string.IsNullOrEmpty(output.Result))
+                {
+                    output.Result = "-2";
+                    output.Message = "缴费异常";
+                }
             }
             
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPay$缴费 输出参数 ：" + output);
@@ -188,6 +193,11 @@ namespace MedicalManage.Interface.Service
             catch (Exception ex)
             {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrePayInHospital$Exception： ", ex);
+                if (string.IsNullOrEmpty(output.Result))
+                {
+                    output.Result = "-2";
+                    output.Message = "住院押金充值异常";
+                }
             }
             
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrePayInHospital$住院押金充值 输出参数 ：" + output);

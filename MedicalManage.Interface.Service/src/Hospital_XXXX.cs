@@ -513,6 +513,11 @@ namespace MedicalManage.Interface.Service
             catch (Exception ex)
             {
                 NeuLogger.Error(Constant.LogTypeConstant.LogTypeService + "$" + Address + "$DoCreatCardInfo$Exception： ", ex);
+                if (string.IsNullOrEmpty(output.Result))
+                {
+                    output.Result = "-2";
+                    output.Message = "建档异常";
+                }
             }
             finally
             {

@@ -119,11 +119,13 @@ namespace MedicalManage.Tests
             });
             Assert.Equal("0", (string)keyed["Result"]);
             Assert.StartsWith("YJ", (string)keyed["TranFlow"]);
-            JObject wechat = Post("Inhospital/DoPrePayInHospital", new
+            var wechatDeposit = new
             {
                 Serial = Fresh("W"), InPatientID = "ZY0001", PatientName = "张三", Amount = "20.00", PayModeID = "3", PayModeName = "微信", TerminalCode = "WXGZH00001"
-            });
+            };
+            JObject wechat = Post("Inhospital/DoPrePayInHospital", wechatDeposit);
             Assert.Equal("0", (string)wechat["Result"]);
+            Assert.Equal("-2", (string)Post("Inhospital/DoPrePayInHospital", wechatDeposit)["Result"]);
             Assert.Equal(decimal.Parse((string)keyed["InBalance"]) + 20m, decimal.Parse((string)wechat["InBalance"]));
 
             JObject records = Post("Inhospital/QueryInHospitalPrePayRecord", new { InPatientID = "ZY0001", StartDate = "2024-01-01", EndDate = "2099-12-31", TerminalCode = "T0001" });

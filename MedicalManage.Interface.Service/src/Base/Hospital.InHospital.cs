@@ -85,6 +85,11 @@ namespace MedicalManage.Interface.Service.Base
             catch (Exception ex)
             {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrePayInHospital$Exception： ", ex);
+                if (string.IsNullOrEmpty(output.Result))
+                {
+                    output.Result = "-2";
+                    output.Message = "住院押金充值异常";
+                }
             }
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrePayInHospital$住院押金充值 输出参数 ：" + output);
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPrePayInHospital$住院押金充值 end");

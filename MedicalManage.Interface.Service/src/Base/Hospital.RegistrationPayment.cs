@@ -136,9 +136,8 @@ namespace MedicalManage.Interface.Service.Base {
                     , "0", input.RegDate, input.RegType
                     , input.PactNO);
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoReg$挂号 记录挂号 成功");
-                // This replaces the locally built doRegOut. If the call throws, the caller gets
-                // the empty DoRegOut created above, with no Result or Message set, not an error
-                // code. The catch only logs.
+                // This replaces the locally built doRegOut. If anything throws before it, the
+                // catch answers "-2".
                 doRegOut = this.his.DoReg(input);
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoReg$挂号 挂号 成功");
                 // EndRegister runs only when Success is true, so a failed or refused registration
@@ -149,6 +148,10 @@ namespace MedicalManage.Interface.Service.Base {
                 }
             } catch (Exception ex) {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$DoReg$Exception： ", ex);
+                if (string.IsNullOrEmpty(doRegOut.Result)) {
+                    doRegOut.Result = "-2";
+                    doRegOut.Message = "挂号异常";
+                }
             }
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoReg$挂号 输出参数 ：" + doRegOut);
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoReg$挂号 end");
@@ -363,9 +366,8 @@ namespace MedicalManage.Interface.Service.Base {
                     , "0", ""
                     , input.PactNO);
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPay$缴费 记录缴费 成功");
-                // If this throws, doPayOut is still the empty object created above. The caller
-                // cannot tell a failed payment from one that never ran, except through the error
-                // log.
+                // If anything throws before this, doPayOut is still the empty object created
+                // above, and the catch answers "-2".
                 doPayOut = this.his.DoPay(input);
                 NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPay$缴费 缴费 成功");
                 if (doPayOut.Success) {
@@ -376,6 +378,10 @@ namespace MedicalManage.Interface.Service.Base {
                 }
             } catch (Exception ex) {
                 NeuLogger.Error(LogTypeConstant.LogTypeService + "$" + Address + "$DoPay$Exception： ", ex);
+                if (string.IsNullOrEmpty(doPayOut.Result)) {
+                    doPayOut.Result = "-2";
+                    doPayOut.Message = "缴费异常";
+                }
             }
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPay$缴费 输出参数 ：" + doPayOut);
             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$DoPay$缴费 end");
