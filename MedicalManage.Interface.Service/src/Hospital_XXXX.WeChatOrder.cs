@@ -102,9 +102,9 @@ namespace MedicalManage.Interface.Service
                         {
                             NeuLogger.Info(LogTypeConstant.LogTypeService + "$" + Address + "$WeChatOrderQueryWithAPIRequest 查询支付结果  未查到支付信息 " + order);
                         }
-                    }
 
-                    output.Result = "0";
+                        output.Result = "0";
+                    }
                 }
             }
             catch (Exception ex)
@@ -332,7 +332,10 @@ namespace MedicalManage.Interface.Service
                     output.err_code = result.err_code;
                     output.err_code_des = result.err_code_des;
 
-                    output.Result = "0";
+                    if (result.result_code.ToUpper() == "SUCCESS")
+                    {
+                        output.Result = "0";
+                    }
                 }
             }
             catch (Exception ex)

@@ -82,6 +82,10 @@ namespace MedicalManage.Tests
             Assert.Equal("SUCCESS", Scalar("select trade_state from qrpay_order where out_trade_no = @p", outTradeNo));
 
             Assert.Contains("参数输入不全", (string)Get(new TradeQueryService(), "outTradeNo=" + outTradeNo)["msg"]);
+
+            string alipayOrder = NewOutTradeNo();
+            BarCodePay(alipayOrder, "zfb");
+            Assert.NotEqual("0", new BarCodePayment().OrderQueryRequest(alipayOrder, "wx").Result);
         }
 
         [Fact]
@@ -127,6 +131,11 @@ namespace MedicalManage.Tests
             Assert.Equal(0.01m, decimal.Parse(found.RefundAmount, CultureInfo.InvariantCulture));
 
             Assert.NotEqual("0", new Refund().RefundQuery(outTradeNo, "R9" + outTradeNo, "zfb").Result);
+
+            string weChatOrder = NewOutTradeNo();
+            BarCodePay(weChatOrder, "wx");
+            TradeStore.MarkPaid(weChatOrder);
+            Assert.NotEqual("0", new Refund().RefundQuery(weChatOrder, "R1" + weChatOrder, "wx").Result);
         }
 
         [Fact]
