@@ -349,7 +349,8 @@ namespace MedicalManage.Interface.Service
                     var faceList = baseService.GetpersonIdByTel(telNo);
                     if (faceList != null && faceList.Count > 0)
                     {
-                        GetPersonfileInfoOut outPut = faceList.Where<GetPersonfileInfoOut>(w => string.IsNullOrEmpty(w.PicBase64) == false).FirstOrDefault();
+                        GetPersonfileInfoOut outPut = faceList.Where<GetPersonfileInfoOut>(w => string.IsNullOrEmpty(w.PicBase64) == false
+                            && FaceDetect_DetectPicture(new FaceDetectDetectPictureIn() { PicBase64A = picBase64, PicBase64B = w.PicBase64 }).IsSamePerson).FirstOrDefault();
 
                         if (outPut != null)
                         {
